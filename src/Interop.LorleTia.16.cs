@@ -740,5 +740,33 @@ namespace LorleTia
 		/// unchanged.
 		/// </summary>
 		public extern virtual WMObject GetNewWMObjectFSFromFile(WMEntity aWMEntity, string aPath, int lEditMode, string aImportPath);
+
+		/// <summary>
+		/// The events of _IWMSessionEvents_Event. On Windows the runtime hands each add and remove to
+		/// a _IWMSessionEvents_EventProvider created for this object.
+		/// </summary>
+		public virtual extern event _IWMSessionEvents_OnSettingsChangedEventHandler OnSettingsChanged;
+
+		public virtual extern event _IWMSessionEvents_OnIndexEventHandler OnIndex;
+
+		public virtual extern event _IWMSessionEvents_OnCloseEventHandler OnClose;
+
+		public virtual extern event _IWMSessionEvents_OnFolderChangedEventHandler OnFolderChanged;
+
+		public virtual extern event _IWMSessionEvents_OnFSActiveEventHandler OnFSActive;
+
+		public virtual extern event _IWMSessionEvents_OnPingEventHandler OnPing;
+
+		public virtual extern event _IWMSessionEvents_OnEventFiredEventHandler OnEventFired;
+
+		public virtual extern event _IWMSessionEvents_OnEventFiredExEventHandler OnEventFiredEx;
+
+		public virtual extern event _IWMSessionEvents_OnIndexEx64EventHandler OnIndexEx64;
+
+		public virtual extern event _IWMSessionEvents_OnFolderChangedEx64EventHandler OnFolderChangedEx64;
+
+		public virtual extern event _IWMSessionEvents_OnEventFiredEx64EventHandler OnEventFiredEx64;
+
+		public virtual extern event _IWMSessionEvents_OnEventFiredExEx64EventHandler OnEventFiredExEx64;
 	}
 }

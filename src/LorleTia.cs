@@ -139,6 +139,22 @@ namespace LorleTia
 
 		[return: MarshalAs(UnmanagedType.Struct)]
 		public virtual extern object PerformAction2([In, MarshalAs(UnmanagedType.BStr)] string aActionType, [In] int lFlags, [In, MarshalAs(UnmanagedType.Struct)] object avINValue);
+
+		/// <summary>
+		/// The events of _IWMAdminEvents_Event. On Windows the runtime hands each add and remove to
+		/// a _IWMAdminEvents_EventProvider created for this object.
+		/// </summary>
+		public virtual extern event _IWMAdminEvents_OnEventFiredEventHandler OnEventFired;
+
+		public virtual extern event _IWMAdminEvents_OnEventFired2EventHandler OnEventFired2;
+
+		public virtual extern event _IWMAdminEvents_OnEventFired2Ex64EventHandler OnEventFired2Ex64;
+
+		public virtual extern event _IWMAdminEvents_OnEventFiredExEventHandler OnEventFiredEx;
+
+		public virtual extern event _IWMAdminEvents_OnEventFiredEx64EventHandler OnEventFiredEx64;
+
+		public virtual extern event _IWMAdminEvents_OnEventFiredExEx64EventHandler OnEventFiredExEx64;
 	}
 
 	/// <summary>

@@ -1421,5 +1421,29 @@ namespace LorleTia
 		/// </summary>
 		[TypeLibFunc((short)0x40)]
 		public virtual extern void IsLockedEx64([System.Runtime.InteropServices.In] bool fSelf, out bool pfLocked, out long p_pi64UserID);
+
+		/// <summary>
+		/// The events of _IWMObjectEvents_Event. On Windows the runtime hands each add and remove to
+		/// a _IWMObjectEvents_EventProvider created for this object.
+		/// </summary>
+		public virtual extern event _IWMObjectEvents_OnDeleteEndEventHandler OnDeleteEnd;
+
+		public virtual extern event _IWMObjectEvents_OnEventFiredEventHandler OnEventFired;
+
+		public virtual extern event _IWMObjectEvents_OnEventFiredExEventHandler OnEventFiredEx;
+
+		public virtual extern event _IWMObjectEvents_OnEventFiredEx64EventHandler OnEventFiredEx64;
+
+		public virtual extern event _IWMObjectEvents_OnEventFiredExEx64EventHandler OnEventFiredExEx64;
+
+		public virtual extern event _IWMObjectEvents_OnLockEndEventHandler OnLockEnd;
+
+		public virtual extern event _IWMObjectEvents_OnSaveEndEventHandler OnSaveEnd;
+
+		public virtual extern event _IWMObjectEvents_OnSetDirtyEndEventHandler OnSetDirtyEnd;
+
+		public virtual extern event _IWMObjectEvents_OnTypeChangedEventHandler OnTypeChanged;
+
+		public virtual extern event _IWMObjectEvents_OnUnlockEndEventHandler OnUnlockEnd;
 	}
 }

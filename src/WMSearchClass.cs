@@ -648,5 +648,19 @@ namespace LorleTia {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetAccessRight([System.Runtime.InteropServices.In()] int lAccessRight, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] WMObject pIWMObject);
+
+        /// <summary>
+        /// The events of _IWMSearchEvents_Event. On Windows the runtime hands each add and remove to
+        /// a _IWMSearchEvents_EventProvider created for this object.
+        /// </summary>
+        public virtual extern event _IWMSearchEvents_OnEventFiredEventHandler OnEventFired;
+
+        public virtual extern event _IWMSearchEvents_OnEventFiredExEventHandler OnEventFiredEx;
+
+        public virtual extern event _IWMSearchEvents_OnEventFiredEx64EventHandler OnEventFiredEx64;
+
+        public virtual extern event _IWMSearchEvents_OnEventFiredExEx64EventHandler OnEventFiredExEx64;
+
+        public virtual extern event _IWMSearchEvents_OnSearchEndEventHandler OnSearchEnd;
     }
 }

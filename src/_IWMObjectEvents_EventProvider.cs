@@ -331,6 +331,68 @@ namespace LorleTia
             }
         }
 
+        // C# does not take the add_ and remove_ methods as an event's accessors, so each event of
+        // _IWMObjectEvents_Event is implemented here and hands on to them.
+        event _IWMObjectEvents_OnDeleteEndEventHandler _IWMObjectEvents_Event.OnDeleteEnd
+        {
+            add { add_OnDeleteEnd(value); }
+            remove { remove_OnDeleteEnd(value); }
+        }
+
+        event _IWMObjectEvents_OnEventFiredEventHandler _IWMObjectEvents_Event.OnEventFired
+        {
+            add { add_OnEventFired(value); }
+            remove { remove_OnEventFired(value); }
+        }
+
+        event _IWMObjectEvents_OnEventFiredExEventHandler _IWMObjectEvents_Event.OnEventFiredEx
+        {
+            add { add_OnEventFiredEx(value); }
+            remove { remove_OnEventFiredEx(value); }
+        }
+
+        event _IWMObjectEvents_OnEventFiredEx64EventHandler _IWMObjectEvents_Event.OnEventFiredEx64
+        {
+            add { add_OnEventFiredEx64(value); }
+            remove { remove_OnEventFiredEx64(value); }
+        }
+
+        event _IWMObjectEvents_OnEventFiredExEx64EventHandler _IWMObjectEvents_Event.OnEventFiredExEx64
+        {
+            add { add_OnEventFiredExEx64(value); }
+            remove { remove_OnEventFiredExEx64(value); }
+        }
+
+        event _IWMObjectEvents_OnLockEndEventHandler _IWMObjectEvents_Event.OnLockEnd
+        {
+            add { add_OnLockEnd(value); }
+            remove { remove_OnLockEnd(value); }
+        }
+
+        event _IWMObjectEvents_OnSaveEndEventHandler _IWMObjectEvents_Event.OnSaveEnd
+        {
+            add { add_OnSaveEnd(value); }
+            remove { remove_OnSaveEnd(value); }
+        }
+
+        event _IWMObjectEvents_OnSetDirtyEndEventHandler _IWMObjectEvents_Event.OnSetDirtyEnd
+        {
+            add { add_OnSetDirtyEnd(value); }
+            remove { remove_OnSetDirtyEnd(value); }
+        }
+
+        event _IWMObjectEvents_OnTypeChangedEventHandler _IWMObjectEvents_Event.OnTypeChanged
+        {
+            add { add_OnTypeChanged(value); }
+            remove { remove_OnTypeChanged(value); }
+        }
+
+        event _IWMObjectEvents_OnUnlockEndEventHandler _IWMObjectEvents_Event.OnUnlockEnd
+        {
+            add { add_OnUnlockEnd(value); }
+            remove { remove_OnUnlockEnd(value); }
+        }
+
         /// <summary>
         /// This only suppresses finalization. Advised sinks and the connection point stay in place
         /// until every handler is removed.

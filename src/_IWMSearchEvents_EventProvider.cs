@@ -324,7 +324,7 @@ namespace LorleTia
 
 		public void Dispose()
 		{
-			Finalize();
+			GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			// Once cleanup has run here, the finalizer is suppressed so it does not repeat on the
 			// finalizer thread.
 			GC.SuppressFinalize(this);

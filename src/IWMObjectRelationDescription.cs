@@ -1,0 +1,16 @@
+using System.Runtime.InteropServices;
+
+namespace LorleTia
+{
+	/// <summary>
+	/// Declares no members of its own: WMObjectRelationDescriptionClass (Interop.LorleTia.14.cs) implements none for it, and
+	/// IWMObjectRelationDescription2 declares the members from the first slot on. The type library's IID of this
+	/// interface is not known here; the Guid below was made for it.
+	/// </summary>
+	[ComImport]
+	[Guid("167E2885-647F-44CF-BBC1-3F23E8841D43")]
+	[TypeLibType(4160)]
+	public interface IWMObjectRelationDescription
+	{
+	}
+}
