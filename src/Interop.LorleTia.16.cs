@@ -27,6 +27,7 @@ namespace LorleTia
 		/// and must not be closed up.
 		/// </summary>
 		[DispId(2)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual void Login(string IdToken);
 
 		/// <summary>
@@ -35,6 +36,7 @@ namespace LorleTia
 		/// readable only through an IWMSession2 or later interface.
 		/// </summary>
 		[DispId(3)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual void Logout();
 
 		/// <summary>
@@ -43,18 +45,23 @@ namespace LorleTia
 		/// callers using an interface reference must pass the flag.
 		/// </summary>
 		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual WMSearch CreateWMSearch(WMEntity aWMEntity, bool fSubQuery = false);
 
 		[DispId(5)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual WMObject GetWMObjectByPath(WMEntity aWMEntity, string aPath);
 
 		[DispId(6)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual WMObject GetWMObjectById(WMEntity aWMEntity, int aWMObjectId);
 
 		[DispId(7)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual WMObjects GetWMObjectTypes(WMEntity aWMEntity);
 
 		[DispId(8)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual WMObject CreateWMObject(WMEntity aWMEntity);
 
 		/// <summary>
@@ -62,6 +69,7 @@ namespace LorleTia
 		/// format is decided by the server, so this wrapper does not check them.
 		/// </summary>
 		[DispId(12)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual string GetSystemInfo(string aInStream);
 
 		/// <summary>
@@ -70,18 +78,23 @@ namespace LorleTia
 		/// </summary>
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(14)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual WMPoolNames GetPoolNames(int lPoolType);
 
 		[DispId(15)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual void ClientProcessEnd(int aProcessID);
 
 		[DispId(16)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual void SettingsChanged(bool fServer);
 
 		[DispId(17)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual WMObjects GetAllObjects(WMEntity aWMEntity);
 
 		[DispId(18)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual WMObjects GetSubWMObjects(WMEntity aWMEntity, string aPath, string aMask);
 
 		/// <summary>
@@ -92,9 +105,11 @@ namespace LorleTia
 		[SpecialName]
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(19)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual void let_aClientProxy([MarshalAs(UnmanagedType.IUnknown)] object ppIUnknown);
 
 		[DispId(20)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual object GetWMObjectVariableValue(WMEntity aWMEntity, string aWMObjectPath, string aVariableName);
 
 		/// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace LorleTia
@@ -16,9 +17,11 @@ namespace LorleTia
 	public class WMAdminClass : IWMAdmin, WMAdmin, _IWMAdminEvents_Event, IWMAdmin2, IWMDummy, IWMAdmin3, IWMAdmin4
 	{
 		[DispId(1)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Login([In, MarshalAs(UnmanagedType.BStr)] string aLoginKey);
 
 		[DispId(2)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void ShutDown([In] int lTimeOut);
 
 		/// <summary>
@@ -27,9 +30,11 @@ namespace LorleTia
 		/// </summary>
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(3)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Magic([In] WMTypeAttributeFlags aWMTypeAttributeFlags, [In] WMFullTextFlag aWMFullTextFlag, [In] WMAttributeFlag aWMAttributeFlag, [In] WMObjectTypeFlag aWMObjectTypeFlag, [In] WMObjectStatus aWMObjectStatus, [In] WMObjectPart aWMObjectPart, [In] WMObjectLockType aWMObjectLockType);
 
 		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void RefreshSettings();
 
 		/// <summary>
