@@ -13,9 +13,16 @@ namespace LorleTia
 		/// disposed: every sink helper still advised is unadvised by its cookie, and the
 		/// connection point is released. Both fields are then null, as after the last remove, so
 		/// the next add connects again. A finalizer must not throw, so a failure here is dropped.
+		/// At shutdown the runtime finalizes every object in no set order, and Mono aborts on a call
+		/// through a wrapper it has already finalized, so the finalizer then leaves the connection
+		/// to end with the process.
 		/// </summary>
 		~_IWMSessionEvents_EventProvider()
 		{
+			if (Environment.HasShutdownStarted)
+			{
+				return;
+			}
 			lock (this)
 			{
 				try
