@@ -760,28 +760,28 @@ namespace LorleTia
 		/// The events of _IWMSessionEvents_Event. On Windows the runtime hands each add and remove to
 		/// a _IWMSessionEvents_EventProvider created for this object.
 		/// </summary>
-		public virtual extern event _IWMSessionEvents_OnSettingsChangedEventHandler OnSettingsChanged;
+		public extern virtual event _IWMSessionEvents_OnSettingsChangedEventHandler OnSettingsChanged;
 
-		public virtual extern event _IWMSessionEvents_OnIndexEventHandler OnIndex;
+		public extern virtual event _IWMSessionEvents_OnIndexEventHandler OnIndex;
 
-		public virtual extern event _IWMSessionEvents_OnCloseEventHandler OnClose;
+		public extern virtual event _IWMSessionEvents_OnCloseEventHandler OnClose;
 
-		public virtual extern event _IWMSessionEvents_OnFolderChangedEventHandler OnFolderChanged;
+		public extern virtual event _IWMSessionEvents_OnFolderChangedEventHandler OnFolderChanged;
 
-		public virtual extern event _IWMSessionEvents_OnFSActiveEventHandler OnFSActive;
+		public extern virtual event _IWMSessionEvents_OnFSActiveEventHandler OnFSActive;
 
-		public virtual extern event _IWMSessionEvents_OnPingEventHandler OnPing;
+		public extern virtual event _IWMSessionEvents_OnPingEventHandler OnPing;
 
-		public virtual extern event _IWMSessionEvents_OnEventFiredEventHandler OnEventFired;
+		public extern virtual event _IWMSessionEvents_OnEventFiredEventHandler OnEventFired;
 
-		public virtual extern event _IWMSessionEvents_OnEventFiredExEventHandler OnEventFiredEx;
+		public extern virtual event _IWMSessionEvents_OnEventFiredExEventHandler OnEventFiredEx;
 
-		public virtual extern event _IWMSessionEvents_OnIndexEx64EventHandler OnIndexEx64;
+		public extern virtual event _IWMSessionEvents_OnIndexEx64EventHandler OnIndexEx64;
 
-		public virtual extern event _IWMSessionEvents_OnFolderChangedEx64EventHandler OnFolderChangedEx64;
+		public extern virtual event _IWMSessionEvents_OnFolderChangedEx64EventHandler OnFolderChangedEx64;
 
-		public virtual extern event _IWMSessionEvents_OnEventFiredEx64EventHandler OnEventFiredEx64;
+		public extern virtual event _IWMSessionEvents_OnEventFiredEx64EventHandler OnEventFiredEx64;
 
-		public virtual extern event _IWMSessionEvents_OnEventFiredExEx64EventHandler OnEventFiredExEx64;
+		public extern virtual event _IWMSessionEvents_OnEventFiredExEx64EventHandler OnEventFiredExEx64;
 	}
 }

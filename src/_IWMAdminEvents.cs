@@ -4,8 +4,8 @@ namespace LorleTia
 {
 	/// <summary>
 	/// The outgoing interface of the admin object: one method per event, as _IWMAdminEvents_SinkHelper
-	/// implements it. The server calls it through IDispatch; the type library's DispIds are not
-	/// known here, so none are declared.
+	/// implements it. The server calls it through IDispatch; the type library's DispIds are not known
+	/// here, so none are declared.
 	/// </summary>
 	[ComImport, Guid("9CD7A7D1-2A2D-11D3-B2FC-00104B066E1A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface _IWMAdminEvents

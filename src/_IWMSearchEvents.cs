@@ -4,8 +4,8 @@ namespace LorleTia
 {
 	/// <summary>
 	/// The outgoing interface of a search: one method per event, as _IWMSearchEvents_SinkHelper
-	/// implements it. The server calls it through IDispatch; the type library's DispIds are not
-	/// known here, so none are declared.
+	/// implements it. The server calls it through IDispatch; the type library's DispIds are not known
+	/// here, so none are declared.
 	/// </summary>
 	[ComImport, Guid("E36D3A69-1FCE-11D3-B2EF-00104B066E1A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface _IWMSearchEvents

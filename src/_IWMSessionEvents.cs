@@ -4,8 +4,8 @@ namespace LorleTia
 {
 	/// <summary>
 	/// The outgoing interface of the session: one method per event, as _IWMSessionEvents_SinkHelper
-	/// implements it. The server calls it through IDispatch; the type library's DispIds are not
-	/// known here, so none are declared.
+	/// implements it. The server calls it through IDispatch; the type library's DispIds are not known
+	/// here, so none are declared.
 	/// </summary>
 	[ComImport, Guid("E36D3A65-1FCE-11D3-B2EF-00104B066E1A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface _IWMSessionEvents
