@@ -10,7 +10,7 @@ namespace LorleTia
     /// <summary>
     /// Exposes the object event interface to .NET. Each subscribed handler gets its own sink and
     /// its own Advise cookie on one shared connection point, which is looked up on the first add
-    /// and released when the last sink is removed.
+    /// and released when the last sink is removed or the provider is disposed.
     /// </summary>
     internal sealed class _IWMObjectEvents_EventProvider : _IWMObjectEvents_Event, IDisposable
     {
@@ -394,11 +394,24 @@ namespace LorleTia
         }
 
         /// <summary>
-        /// This only suppresses finalization. Advised sinks and the connection point stay in place
-        /// until every handler is removed.
+        /// Unadvises every sink still in place by its cookie and releases the connection point, as
+        /// the last remove does, so the next add connects again. Then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IWMObjectEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
 

@@ -255,7 +255,7 @@ namespace LorleTia.Tests
 		}
 
 		[Theory]
-		[InlineData("session"), InlineData("search"), InlineData("admin")]
+		[InlineData("session"), InlineData("object"), InlineData("search"), InlineData("admin")]
 		public void DisposeUnadvisesEveryHandlerStillConnected(string name)
 		{
 			Source source = Of(name);
