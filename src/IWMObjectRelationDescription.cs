@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace LorleTia
 {
 	/// <summary>
-	/// Declares no members of its own: WMObjectRelationDescriptionClass (Interop.LorleTia.14.cs) implements none for it, and
+	/// Declares no members of its own: WMObjectRelationDescriptionClass implements none for it, and
 	/// IWMObjectRelationDescription2 declares the members from the first slot on. The type library's IID of this
 	/// interface is not known here; the Guid below was made for it.
 	/// </summary>
