@@ -10,7 +10,7 @@ namespace LorleTia
 	/// library's IID of this interface is not known here; the Guid below was made for it.
 	/// </summary>
 	[Guid("601127F8-4D0E-4023-BA7C-066A4E1CE3B9")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IWMEntityDescription2 : IWMEntityDescription
 	{

@@ -10,7 +10,7 @@ namespace LorleTia
 	/// was made for it.
 	/// </summary>
 	[Guid("C3CEB35C-FFAD-4936-9B21-D1AED31C14A6")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IWMEntityDescription3 : IWMEntityDescription2
 	{

@@ -10,7 +10,7 @@ using System.Runtime.CompilerServices;
 /// its DispIds. The type library's IID of this interface is not known here; the Guid below was
 /// made for it.
 /// </summary>
-[ComImport, Guid("38858316-93ED-4FBA-A2C4-B9301A7CC1AD"), TypeLibType(4160)]
+[ComImport, Guid("38858316-93ED-4FBA-A2C4-B9301A7CC1AD"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IWMLifeCycle
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]

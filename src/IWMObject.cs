@@ -8,7 +8,7 @@ namespace LorleTia
     /// its DispId and vtable slot; reordering or inserting members shifts the slots and breaks the
     /// binding.
     /// </summary>
-    [ComImport, Guid("E36D3A6D-1FCE-11D3-B2EF-00104B066E1A"), TypeLibType(0x1040)]
+    [ComImport, Guid("E36D3A6D-1FCE-11D3-B2EF-00104B066E1A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMObject
     {
         /// <summary>
@@ -56,7 +56,7 @@ namespace LorleTia
         /// TypeLibFunc 0x40 marks this member as hidden in the type library, although it can still
         /// be called through this interface.
         /// </summary>
-        [DispId(0x17), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x17), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SaveFS([In] bool bBinaryDirty, [In] int aProcessID, [MarshalAs(UnmanagedType.BStr), In] string aProcessName);
         [DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetDirty([In] bool bDirty);
@@ -76,7 +76,7 @@ namespace LorleTia
         /// Results come back through out parameters rather than a return value; plUserID is only
         /// meaningful when pfLocked is true.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(0x26), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x26), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void IsLocked([In] bool fSelf, out bool pfLocked, out int plUserID);
         [DispId(40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ChangePDFlags([In] int aPDFlag, [In] bool fSet);

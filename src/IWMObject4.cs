@@ -9,7 +9,7 @@ namespace LorleTia {
     /// </summary>
     [ComImport()]
     [GuidAttribute("67347D49-9B4D-4774-B49D-88C521C3356F")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMObject4 : IWMObject3 {
         
         [DispId(1)]
@@ -203,7 +203,7 @@ namespace LorleTia {
         /// callable, and it keeps its vtable slot.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [DispId(23)]
         void SaveFS([In()] bool bBinaryDirty, [In()] int aProcessID, [In()] [MarshalAs(UnmanagedType.BStr)] string aProcessName);
         
@@ -288,7 +288,7 @@ namespace LorleTia {
         /// return value, and plUserID is meaningful only alongside pfLocked.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [DispId(38)]
         void IsLocked([In()] bool fSelf, out bool pfLocked, out int plUserID);
         
@@ -344,7 +344,7 @@ namespace LorleTia {
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [DispId(47)]
         WMStreamEx OpenStreamFS([In()] uint dwProcessID, [In()] [MarshalAs(UnmanagedType.BStr)] string aProcessName, [In()] [MarshalAs(UnmanagedType.BStr)] string aStreamName, [In()] uint aDesiredAccess, [In()] uint aShareMode, [In()] uint aCreationDisposition, [In()] uint aFlagsAndAttributes);
         

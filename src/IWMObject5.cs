@@ -8,7 +8,7 @@ namespace LorleTia {
     /// though each DispId stays the same.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("66F0F836-3F9C-4E8A-974F-DDE3669A086B")]
     public interface IWMObject5 : IWMObject4 {
         

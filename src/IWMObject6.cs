@@ -11,7 +11,7 @@ namespace LorleTia
     /// members breaks every call that follows; the DispIds only matter for late-bound callers.
     /// </summary>
     [Guid("A21BD2FF-D77B-4796-862D-31A0A5CBB453")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IWMObject6 : IWMObject5
     {
@@ -211,7 +211,7 @@ namespace LorleTia
         /// TypeLibFunc 64 marks this member as hidden in the type library. Browsers do not show it,
         /// yet it is still a real vtable slot and must not be removed.
         /// </summary>
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(23)]
         void SaveFS([In()] bool bBinaryDirty, [In()] int aProcessID, [In()] [MarshalAs(UnmanagedType.BStr)] string aProcessName);
@@ -305,7 +305,7 @@ namespace LorleTia
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(38)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void IsLocked([In()] bool fSelf, out bool pfLocked, out int plUserID);
 
         [DispId(39)]
@@ -362,7 +362,7 @@ namespace LorleTia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(47)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         WMStreamEx OpenStreamFS([In()] uint dwProcessID, [In()] [MarshalAs(UnmanagedType.BStr)] string aProcessName, [In()] [MarshalAs(UnmanagedType.BStr)] string aStreamName, [In()] uint aDesiredAccess, [In()] uint aShareMode, [In()] uint aCreationDisposition, [In()] uint aFlagsAndAttributes);
 
         /// <summary>
@@ -571,7 +571,7 @@ namespace LorleTia
         /// <summary>
         /// Hidden member (TypeLibFunc 64). Unlike LockFor, which returns bool, this returns an int.
         /// </summary>
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(84)]
         int LockForPrx([In()] int aWMObjectEditMode, [In()] [MarshalAs(UnmanagedType.BStr)] string aLockInfo);
@@ -579,7 +579,7 @@ namespace LorleTia
         /// <summary>
         /// Hidden member (TypeLibFunc 64). Keep it in place to preserve the vtable order.
         /// </summary>
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(85)]
         void unlockPrx([In()] int lFlags);
@@ -588,7 +588,7 @@ namespace LorleTia
         /// Hidden member (TypeLibFunc 64). It takes the same process ID and name pair as DeleteFS,
         /// plus flags and a connect string.
         /// </summary>
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(86)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void DeletePrx([In()] int aProcessID, [In()] [MarshalAs(UnmanagedType.BStr)] string aProcessName, [In()] int lFlags, [In()] [MarshalAs(UnmanagedType.BStr)] string aConnectString);

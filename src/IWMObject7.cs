@@ -9,7 +9,7 @@ namespace LorleTia
     /// own DispId in this vtable. TypeLibType 0x1040 marks it dual and dispatchable, so late-bound
     /// callers reach members through the DispId values, which must therefore stay unchanged.
     /// </summary>
-    [Guid("A2760E7A-F0D7-4257-8DE1-7BF2A1849C24"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("A2760E7A-F0D7-4257-8DE1-7BF2A1849C24"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IWMObject7 : IWMObject6
     {
         [DispId(1)]
@@ -107,7 +107,7 @@ namespace LorleTia
         /// TypeLibFunc 0x40 hides this member in the type library; it still holds a vtable slot and
         /// must stay declared in this position.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x17)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x17)]
         void SaveFS([In] bool bBinaryDirty, [In] int aProcessID, [In, MarshalAs(UnmanagedType.BStr)] string aProcessName);
 
         [DispId(0x18)]
@@ -152,7 +152,7 @@ namespace LorleTia
         /// read after the call. IsLockedEx64 does the same but returns the user ID as a 64-bit
         /// value.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void IsLocked([In] bool fSelf, out bool pfLocked, out int plUserID);
 
         [DispId(0x27)]
@@ -193,7 +193,7 @@ namespace LorleTia
         /// The process ID and the four access, share, creation and attribute values are unsigned,
         /// so callers passing flag constants must cast them to uint.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x2f)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x2f)]
         [return: MarshalAs(UnmanagedType.Interface)]
         WMStreamEx OpenStreamFS([In] uint dwProcessID, [In, MarshalAs(UnmanagedType.BStr)] string aProcessName, [In, MarshalAs(UnmanagedType.BStr)] string aStreamName, [In] uint aDesiredAccess, [In] uint aShareMode, [In] uint aCreationDisposition, [In] uint aFlagsAndAttributes);
 
@@ -341,13 +341,13 @@ namespace LorleTia
         /// This member is hidden in the type library, like the other Prx and FS methods; it returns
         /// an int, unlike LockFor, which returns a bool.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x54), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x54), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int LockForPrx([In] int aWMObjectEditMode, [In, MarshalAs(UnmanagedType.BStr)] string aLockInfo);
 
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x55)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x55)]
         void unlockPrx([In] int lFlags);
 
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x56)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x56)]
         void DeletePrx([In] int aProcessID, [In, MarshalAs(UnmanagedType.BStr)] string aProcessName, [In] int lFlags, [In, MarshalAs(UnmanagedType.BStr)] string aConnectString);
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x57)]
@@ -361,7 +361,7 @@ namespace LorleTia
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x58)]
         int GetObjectIDsEx64(out long p_pi64ID, out int plDBID, out WMEntity pWMEntity);
 
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x59)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x59)]
         void IsLockedEx64([In] bool fSelf, out bool pfLocked, out long p_pi64UserID);
     }
 }

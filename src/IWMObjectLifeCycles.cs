@@ -12,7 +12,7 @@ namespace LorleTia
 	/// </summary>
 	[DefaultMember("Item")]
 	[Guid("A1E639E6-20C4-11D4-B405-00104B066E1A")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IWMObjectLifeCycles : IEnumerable
 	{
@@ -24,7 +24,7 @@ namespace LorleTia
 		/// DispId -4 is the standard enumerator slot; the custom marshaler turns the returned
 		/// IEnumVARIANT into an IEnumerator so foreach works.
 		/// </summary>
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

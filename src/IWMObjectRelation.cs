@@ -12,7 +12,7 @@ namespace LorleTia
 	/// </summary>
 	[DefaultMember("Item")]
 	[Guid("E36D3A74-1FCE-11D3-B2EF-00104B066E1A")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IWMObjectRelation : IEnumerable
 	{
@@ -58,7 +58,7 @@ namespace LorleTia
 		/// Hidden from browsers by TypeLibFunc 1; the marshaler wraps IEnumVARIANT so the relation
 		/// can be enumerated with foreach.
 		/// </summary>
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -12,7 +12,7 @@ namespace LorleTia
 	/// </summary>
 	[DefaultMember("Item")]
 	[Guid("01AC2490-C771-11D3-B3B4-00104B066E1A")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IWMObjectRelation2 : IWMObjectRelation
 	{
@@ -130,7 +130,7 @@ namespace LorleTia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		new void unlock([MarshalAs(UnmanagedType.Interface)][In] WMObject pIWMObject);
 
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -12,7 +12,7 @@ namespace LorleTia
 	/// </summary>
 	[Guid("72075886-E57D-11D4-9806-00104B0749C0")]
 	[DefaultMember("Item")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IWMObjectRelation3 : IWMObjectRelation2
 	{
@@ -124,7 +124,7 @@ namespace LorleTia
 		/// DispIds matter.
 		/// </summary>
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();

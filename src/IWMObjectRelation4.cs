@@ -12,7 +12,7 @@ namespace LorleTia {
     /// TypeLibType 4160 marks the interface dual and dispatchable. Calls bind by DispId, so the
     /// DispIds must keep matching the type library even if members are reordered or renamed.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("1863F281-16F6-42CB-84AC-2FB296F5C022"), DefaultMember("Item")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("1863F281-16F6-42CB-84AC-2FB296F5C022"), DefaultMember("Item")]
     public interface IWMObjectRelation4 : IWMObjectRelation3 {
         WMObjectRelationType aType { [DispId(1)] get; }
         string aName { [DispId(2)] [return: MarshalAs(UnmanagedType.BStr)] get; }
@@ -48,7 +48,7 @@ namespace LorleTia {
         /// DispId -4 (DISPID_NEWENUM) is what lets foreach work. The custom marshaler turns the
         /// returned IEnumVARIANT into a .NET IEnumerator.
         /// </summary>
-        [DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))] [TypeLibFunc(1)]
+        [DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))] [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         IEnumerator GetEnumerator();
         [DispId(20)]
         void Refresh();
@@ -100,7 +100,7 @@ namespace LorleTia {
     /// Every member of the base interface is redeclared here in vtable order. DispId 5 is skipped
     /// and must stay unused, otherwise dispatch would reach the wrong property.
     /// </summary>
-    [ComImport, Guid("F3078938-E60E-11D4-9807-00104B0749C0"), TypeLibType(4160)]
+    [ComImport, Guid("F3078938-E60E-11D4-9807-00104B0749C0"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMObjectRelationDescription2 : IWMObjectRelationDescription {
         string aName { [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         WMObjectRelationType aWMObjectRelationType { [DispId(2)] get; }
@@ -121,7 +121,7 @@ namespace LorleTia {
     /// This interface repeats all of the IWMObjectRelationDescription2 slots before adding its own,
     /// so the new members start after DispId 14.
     /// </summary>
-    [ComImport, Guid("CB25C9EE-ACED-4600-AA58-C5FA6D1768C2"), TypeLibType(4160)]
+    [ComImport, Guid("CB25C9EE-ACED-4600-AA58-C5FA6D1768C2"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMObjectRelationDescription3 : IWMObjectRelationDescription2 {
         string aName { [DispId(1)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         WMObjectRelationType aWMObjectRelationType { [DispId(2)] get; }
@@ -158,25 +158,25 @@ namespace LorleTia {
     /// The name collections both use a one-based or zero-based index as the component defines it.
     /// Neither declaration checks the range.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("E36D3A7C-1FCE-11D3-B2EF-00104B066E1A"), DefaultMember("Item")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E36D3A7C-1FCE-11D3-B2EF-00104B066E1A"), DefaultMember("Item")]
     public interface IWMObjectRelationNames : IEnumerable {
         [DispId(0)] [return: MarshalAs(UnmanagedType.BStr)]
         string Item([In] int ulIndex);
-        [DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))] [TypeLibFunc(1)]
+        [DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))] [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         IEnumerator GetEnumerator();
         [DispId(3)]
         void Refresh();
     }
 
-    [ComImport, TypeLibType(4160), Guid("E36D3A7A-1FCE-11D3-B2EF-00104B066E1A"), DefaultMember("Item")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E36D3A7A-1FCE-11D3-B2EF-00104B066E1A"), DefaultMember("Item")]
     public interface IWMObjectVariableNames : IEnumerable {
         [DispId(0)] [return: MarshalAs(UnmanagedType.BStr)]
         string Item([In] int ulIndex);
         /// <summary>
         /// The attribute order here differs from the lines above, but the meaning is the same:
-        /// DispId -4 serves enumeration and TypeLibFunc(1) hides it from browsers.
+        /// DispId -4 serves enumeration and TypeLibFunc(FRestricted) hides it from browsers.
         /// </summary>
-        [DispId(-4), TypeLibFunc(1)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         IEnumerator GetEnumerator();
         [DispId(3)]
         void Refresh();

@@ -9,7 +9,7 @@ namespace LorleTia
 	/// </summary>
 	[ComImport]
 	[Guid("167E2885-647F-44CF-BBC1-3F23E8841D43")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IWMObjectRelationDescription
 	{
 	}

@@ -14,7 +14,7 @@ namespace LorleTia
 	[ComImport]
 	[Guid("E36D3A70-1FCE-11D3-B2EF-00104B066E1A")]
 	[DefaultMember("Item")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IWMObjects : IEnumerable
 	{
 		/// <summary>
@@ -41,7 +41,7 @@ namespace LorleTia
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 
@@ -59,7 +59,7 @@ namespace LorleTia
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(5)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void FetchFS([In] WMObjectsFetchMode aWMObjectsFetchMode, [MarshalAs(UnmanagedType.BStr)] [Out] out string paLongName, [MarshalAs(UnmanagedType.BStr)] [Out] out string paShortName, out int plSize, out int plFSFlags, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvCreationTime, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvAccessTime, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvChangedTime);
 
 		/// <summary>
@@ -75,7 +75,7 @@ namespace LorleTia
 	[ComImport]
 	[DefaultMember("Item")]
 	[Guid("AFBA7CF0-EA9C-11D3-B3D0-00104B066E1A")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IWMObjects2 : IWMObjects
 	{
 		/// <summary>
@@ -106,7 +106,7 @@ namespace LorleTia
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 
@@ -116,7 +116,7 @@ namespace LorleTia
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(5)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		new void FetchFS([In] WMObjectsFetchMode aWMObjectsFetchMode, [MarshalAs(UnmanagedType.BStr)] [Out] out string paLongName, [MarshalAs(UnmanagedType.BStr)] [Out] out string paShortName, out int plSize, out int plFSFlags, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvCreationTime, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvAccessTime, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvChangedTime);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -153,7 +153,7 @@ namespace LorleTia
 	[ComImport]
 	[DefaultMember("Item")]
 	[Guid("B77A9B7A-E579-11D4-9806-00104B0749C0")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IWMObjects3 : IWMObjects2
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -176,7 +176,7 @@ namespace LorleTia
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 
@@ -185,7 +185,7 @@ namespace LorleTia
 		new void Refresh();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(5)]
 		new void FetchFS([In] WMObjectsFetchMode aWMObjectsFetchMode, [MarshalAs(UnmanagedType.BStr)] [Out] out string paLongName, [MarshalAs(UnmanagedType.BStr)] [Out] out string paShortName, out int plSize, out int plFSFlags, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvCreationTime, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvAccessTime, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvChangedTime);
 
@@ -237,7 +237,7 @@ namespace LorleTia
 	[ComImport]
 	[DefaultMember("Item")]
 	[Guid("756FFC26-3439-407D-9D12-F18D86D8748A")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IWMObjects4 : IWMObjects3
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -260,7 +260,7 @@ namespace LorleTia
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 
@@ -269,7 +269,7 @@ namespace LorleTia
 		new void Refresh();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(5)]
 		new void FetchFS([In] WMObjectsFetchMode aWMObjectsFetchMode, [MarshalAs(UnmanagedType.BStr)] [Out] out string paLongName, [MarshalAs(UnmanagedType.BStr)] [Out] out string paShortName, out int plSize, out int plFSFlags, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvCreationTime, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvAccessTime, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvChangedTime);
 
@@ -331,7 +331,7 @@ namespace LorleTia
 	[ComImport]
 	[DefaultMember("Item")]
 	[Guid("EA5A3CB1-1206-49A8-944F-7401C0FE1696")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IWMObjects5 : IWMObjects4
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -353,7 +353,7 @@ namespace LorleTia
 		new WMObject Fetch([In] WMObjectsFetchMode aWMObjectsFetchMode);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
@@ -363,7 +363,7 @@ namespace LorleTia
 		new void Refresh();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(5)]
 		new void FetchFS([In] WMObjectsFetchMode aWMObjectsFetchMode, [MarshalAs(UnmanagedType.BStr)] [Out] out string paLongName, [MarshalAs(UnmanagedType.BStr)] [Out] out string paShortName, out int plSize, out int plFSFlags, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvCreationTime, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvAccessTime, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvChangedTime);
 
@@ -416,16 +416,16 @@ namespace LorleTia
 		new void Clear();
 
 		/// <summary>
-		/// TypeLibFunc(64) marks these members as hidden in the type library; they return
+		/// TypeLibFunc(FHidden) marks these members as hidden in the type library; they return
 		/// IWMObject6 rather than WMObject.
 		/// </summary>
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(13)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		IWMObject6 ItemPrx([In] int ulIndex);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(14)]
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -436,7 +436,7 @@ namespace LorleTia
 		/// overload where file sizes may not fit in the int that FetchFS reports.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(15)]
 		void FetchFS2([In] WMObjectsFetchMode aWMObjectsFetchMode, [MarshalAs(UnmanagedType.BStr)] [Out] out string paLongName, [MarshalAs(UnmanagedType.BStr)] [Out] out string paShortName, out long pi64Size, out int plFSFlags, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvCreationTime, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvAccessTime, [MarshalAs(UnmanagedType.Struct)] [Out] out object pvChangedTime);
 	}
@@ -445,7 +445,7 @@ namespace LorleTia
 	/// Pool names come back as BSTR strings through Item and enumeration, not as objects.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("0DF4E4AF-3398-11D3-B30C-00104B066E1A")]
 	[DefaultMember("Item")]
 	public interface IWMPoolNames : IEnumerable
@@ -457,7 +457,7 @@ namespace LorleTia
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 

@@ -9,7 +9,7 @@ namespace LorleTia
 	/// </summary>
 	[ComImport]
 	[Guid("2C147177-804E-4535-A975-17ADF1826F0D")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IWMPropertyDescription
 	{
 	}

@@ -6,7 +6,7 @@ namespace LorleTia
 	using System.Collections;
 	
 	[ComImport,
-		TypeLibType((short) 4160),
+		TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable),
 		Guid("E36D3A6A-1FCE-11D3-B2EF-00104B066E1A")]
 	public interface IWMSearchCondition
 	{
@@ -31,7 +31,7 @@ namespace LorleTia
 	}
 
 	[ComImport,
-		TypeLibType((short) 4160),
+		TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable),
 		Guid("1B29A3E0-C76A-11D3-B3B4-00104B066E1A")]
 	public interface IWMSearchCondition2 : LorleTia.IWMSearchCondition
 	{
@@ -190,7 +190,7 @@ namespace LorleTia
 	}
 
 	[ComImport,
-		TypeLibType((short) 4160),
+		TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable),
 		Guid("890CF130-E578-11D4-9806-00104B0749C0")]
 	public interface IWMSearchCondition3 : IWMSearchCondition2
 	{
@@ -356,7 +356,7 @@ namespace LorleTia
 	}
 
 	[ComImport,
-		TypeLibType((short) 4160),
+		TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable),
 		DefaultMember("Item"),
 		Guid("D17820A3-2229-11D3-B2F0-00104B066E1A")]
 	public interface IWMSearchAttributes : IEnumerable
@@ -386,7 +386,7 @@ namespace LorleTia
 		/// hides the member from type-library browsers.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall),
-			TypeLibFunc((short) 1), 
+			TypeLibFunc(TypeLibFuncFlags.FRestricted), 
 			DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, 
 				MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -10,7 +10,7 @@ namespace LorleTia
 	/// was made for it.
 	/// </summary>
 	[ComImport,
-		TypeLibType((short) 4160),
+		TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable),
 		Guid("0BFF60F5-B289-4696-900E-60909A01B650")]
 	public interface IWMSearchCondition4 : IWMSearchCondition3
 	{

@@ -10,7 +10,7 @@ namespace LorleTia
     /// with the class's DispIds. The type library's IID of this interface is not known here; the
     /// Guid below was made for it.
     /// </summary>
-    [ComImport, Guid("342CDFF0-FCA4-478D-8FC1-CD59FB3E320C"), TypeLibType(4160), DefaultMember("Item")]
+    [ComImport, Guid("342CDFF0-FCA4-478D-8FC1-CD59FB3E320C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
     public interface IWMSearchOperators : IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0)]

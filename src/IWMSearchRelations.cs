@@ -10,7 +10,7 @@ namespace LorleTia
     /// with the class's DispIds. The type library's IID of this interface is not known here; the
     /// Guid below was made for it.
     /// </summary>
-    [ComImport, Guid("15AFB937-BB09-4E0D-94C0-CBA69E42266C"), TypeLibType(4160), DefaultMember("Item")]
+    [ComImport, Guid("15AFB937-BB09-4E0D-94C0-CBA69E42266C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
     public interface IWMSearchRelations : IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0)]

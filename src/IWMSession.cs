@@ -9,7 +9,7 @@ namespace LorleTia
 	/// IWMSession2 block, in the order and with the DispIds that IWMSession2 restates them. The
 	/// type library's IID of this interface is not known here; the Guid below was made for it.
 	/// </summary>
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("8D10546C-1F54-465C-B52C-3CE9756C570D")]
 	[ComImport]
 	public interface IWMSession
@@ -54,7 +54,7 @@ namespace LorleTia
 
 		[DispId(14)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		WMPoolNames GetPoolNames([In] int lPoolType);
 
@@ -77,7 +77,7 @@ namespace LorleTia
 		WMObjects GetSubWMObjects([In] WMEntity aWMEntity, [In][MarshalAs(UnmanagedType.BStr)] string aPath, [In][MarshalAs(UnmanagedType.BStr)] string aMask);
 
 		[SpecialName]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(19)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void let_aClientProxy([In][MarshalAs(UnmanagedType.IUnknown)] object ppIUnknown);

@@ -9,7 +9,7 @@ namespace LorleTia
 	/// DispId, so changing an id or an attribute rebinds or breaks the call rather than renaming
 	/// it.
 	/// </summary>
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("86643850-C760-11D3-B3B4-00104B066E1A")]
 	[ComImport]
 	public interface IWMSession2 : IWMSession
@@ -96,7 +96,7 @@ namespace LorleTia
 
 		[DispId(14)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		WMPoolNames GetPoolNames([In] int lPoolType);
 
@@ -125,13 +125,13 @@ namespace LorleTia
 		object aClientProxy
 		{
 			[return: MarshalAs(UnmanagedType.IUnknown)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(19)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 			[param: In]
 			[param: MarshalAs(UnmanagedType.IUnknown)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(19)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			set;
@@ -142,7 +142,7 @@ namespace LorleTia
 		/// "let" assignment form, so both setter routes reach the same server member.
 		/// </summary>
 		[SpecialName]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(19)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void let_aClientProxy([In][MarshalAs(UnmanagedType.IUnknown)] object ppIUnknown);
@@ -164,7 +164,7 @@ namespace LorleTia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool WMObjectExists([In] WMEntity aWMEntity, [In][MarshalAs(UnmanagedType.BStr)] string aWMObjectPath, [In] int aWMObjectId, [In] int aWMObjectDBID);
 
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(22)]
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -200,7 +200,7 @@ namespace LorleTia
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(27)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void GetLicenceInfo([In][MarshalAs(UnmanagedType.Struct)] object avInput, out bool pfLicensed, [MarshalAs(UnmanagedType.Struct)] out object pvOut);
 
 		[DispId(28)]
@@ -214,7 +214,7 @@ namespace LorleTia
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[DispId(29)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		WMObject GetNewWMObjectFS2([In] WMEntity aWMEntity, [In][MarshalAs(UnmanagedType.BStr)] string aPath, [In] int lEditMode, [In] uint aFlagsAndAttributes, [In] int aProcessID, [In][MarshalAs(UnmanagedType.BStr)] string aProcessName);
 

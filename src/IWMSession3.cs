@@ -13,7 +13,7 @@ namespace LorleTia
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("844DAC32-E56B-11D4-9806-00104B0749C0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IWMSession3 : IWMSession2
     {
         
@@ -114,7 +114,7 @@ namespace LorleTia
         /// their place even though they are hidden from type browsers.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(14)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         WMPoolNames GetPoolNames([System.Runtime.InteropServices.InAttribute()] int lPoolType);
@@ -145,14 +145,14 @@ namespace LorleTia
         object aClientProxy
         {
             [System.Runtime.InteropServices.DispIdAttribute(19)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)]
             get;
             // This setter and let_aClientProxy below are two distinct vtable entries under the
             // same DispId 19. Both must stay, in this order, to keep the following slots aligned.
             [System.Runtime.InteropServices.DispIdAttribute(19)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)]
@@ -164,7 +164,7 @@ namespace LorleTia
         /// IUnknown-marshalled value as the property setter above.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(19)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void let_aClientProxy([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object ppIUnknown);
@@ -187,7 +187,7 @@ namespace LorleTia
         bool WMObjectExists([System.Runtime.InteropServices.InAttribute()] WMEntity aWMEntity, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string aWMObjectPath, [System.Runtime.InteropServices.InAttribute()] int aWMObjectId, [System.Runtime.InteropServices.InAttribute()] int aWMObjectDBID);
         
         [System.Runtime.InteropServices.DispIdAttribute(22)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         WMPoolNames GetPoolNames2([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string aArchiveServerName, [System.Runtime.InteropServices.InAttribute()] int lArchivePort);
@@ -218,7 +218,7 @@ namespace LorleTia
         /// side, and the caller must not rely on them when an exception is thrown.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(27)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void GetLicenceInfo([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object avInput, out bool pfLicensed, [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object pvOut);
         
@@ -232,7 +232,7 @@ namespace LorleTia
         /// rather than as negative ints.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(29)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         WMObject GetNewWMObjectFS2([System.Runtime.InteropServices.InAttribute()] WMEntity aWMEntity, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string aPath, [System.Runtime.InteropServices.InAttribute()] int lEditMode, [System.Runtime.InteropServices.InAttribute()] uint aFlagsAndAttributes, [System.Runtime.InteropServices.InAttribute()] int aProcessID, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string aProcessName);

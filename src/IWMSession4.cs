@@ -10,7 +10,7 @@ namespace LorleTia
     /// cast from the session object fails. 0x1040 is TypeLibTypeFlags FDispatchable | FDual, so
     /// members are reachable both through the vtable and through IDispatch by DispId.
     /// </summary>
-    [ComImport, Guid("B282608A-D129-4DC5-B12E-F722730D8FC0"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("B282608A-D129-4DC5-B12E-F722730D8FC0"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMSession4 : IWMSession3
     {
         /// <summary>
@@ -60,7 +60,7 @@ namespace LorleTia
         /// TypeLibFunc 0x40 is FHidden. The member is only hidden from browsers and stays callable.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(14), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(14), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         WMPoolNames GetPoolNames([In] int lPoolType);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(15)]
         void ClientProcessEnd([In] int aProcessID);
@@ -76,13 +76,13 @@ namespace LorleTia
         /// The getter and setter take separate vtable slots, both under DispId 0x13. The IUnknown
         /// marshalling passes the raw interface pointer, not a dispatch or variant wrapper.
         /// </summary>
-        object aClientProxy { [return: MarshalAs(UnmanagedType.IUnknown)][TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x13)] get; [param: In, MarshalAs(UnmanagedType.IUnknown)][TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x13)] set; }
+        object aClientProxy { [return: MarshalAs(UnmanagedType.IUnknown)][TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x13)] get; [param: In, MarshalAs(UnmanagedType.IUnknown)][TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x13)] set; }
         /// <summary>
         /// This put-by-value accessor is a third slot under the same DispId 0x13. It must stay
         /// directly after the property and cannot be merged into the setter without shifting the
         /// vtable.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(0x13), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x13), SpecialName]
         void let_aClientProxy([In, MarshalAs(UnmanagedType.IUnknown)] object ppIUnknown);
         /// <summary>
         /// UnmanagedType.Struct on an object marshals it as a VARIANT. The caller gets whatever
@@ -98,7 +98,7 @@ namespace LorleTia
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x15)]
         bool WMObjectExists([In] WMEntity aWMEntity, [In, MarshalAs(UnmanagedType.BStr)] string aWMObjectPath, [In] int aWMObjectId, [In] int aWMObjectDBID);
         [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x16), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x16), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         WMPoolNames GetPoolNames2([In, MarshalAs(UnmanagedType.BStr)] string aArchiveServerName, [In] int lArchivePort);
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x17), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -116,13 +116,13 @@ namespace LorleTia
         /// Both outputs are written by the callee. If the call throws, pfLicensed and pvOut hold no
         /// server result.
         /// </summary>
-        [TypeLibFunc((short) 0x40), DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void GetLicenceInfo([In, MarshalAs(UnmanagedType.Struct)] object avInput, out bool pfLicensed, [MarshalAs(UnmanagedType.Struct)] out object pvOut);
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x1c), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         WMEntityDescription GetWMEntityDescription([In] WMEntity aWMEntity);
         [return: MarshalAs(UnmanagedType.Interface)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1d), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1d), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         WMObject GetNewWMObjectFS2([In] WMEntity aWMEntity, [In, MarshalAs(UnmanagedType.BStr)] string aPath, [In] int lEditMode, [In] uint aFlagsAndAttributes, [In] int aProcessID, [In, MarshalAs(UnmanagedType.BStr)] string aProcessName);
         [DispId(30), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SwitchEvents([In] int lEventType, [In] bool bEnable);

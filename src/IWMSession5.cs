@@ -7,7 +7,7 @@ namespace LorleTia
     /// <summary>
     /// Interface IWMSession5.
     /// </summary>
-    [ComImport, Guid("BD3EBFE6-F245-4A70-906F-57F9EBA6F2C2"), TypeLibType(4160)]
+    [ComImport, Guid("BD3EBFE6-F245-4A70-906F-57F9EBA6F2C2"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMSession5 : IWMSession4
     {
         /// <summary>
@@ -40,10 +40,10 @@ namespace LorleTia
         [MethodImpl(MethodImplOptions.InternalCall)] [DispId(12)] [return: MarshalAs(UnmanagedType.BStr)] string GetSystemInfo([MarshalAs(UnmanagedType.BStr), In] string aInStream);
         [DispId(13)] WMObject aUser { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
-        /// TypeLibFunc(64) marks the member as hidden in the type library. It stays callable, and
+        /// TypeLibFunc(FHidden) marks the member as hidden in the type library. It stays callable, and
         /// its slot must keep its place in the order.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(14)] [return: MarshalAs(UnmanagedType.Interface)] WMPoolNames GetPoolNames([In] int lPoolType);
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(14)] [return: MarshalAs(UnmanagedType.Interface)] WMPoolNames GetPoolNames([In] int lPoolType);
         [MethodImpl(MethodImplOptions.InternalCall)] [DispId(15)] void ClientProcessEnd([In] int aProcessID);
         [MethodImpl(MethodImplOptions.InternalCall)] [DispId(16)] void SettingsChanged([In] bool fServer);
         [MethodImpl(MethodImplOptions.InternalCall)] [DispId(17)] [return: MarshalAs(UnmanagedType.Interface)] WMObjects GetAllObjects([In] LorleTia.WMEntity aWMEntity);
@@ -52,16 +52,16 @@ namespace LorleTia
         /// The get and set accessors here share DispId 19 with let_aClientProxy below. Each still
         /// takes its own vtable slot, in the order written.
         /// </summary>
-        object aClientProxy { [DispId(19), TypeLibFunc(64)][MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.IUnknown)] get;
+        object aClientProxy { [DispId(19), TypeLibFunc(TypeLibFuncFlags.FHidden)][MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.IUnknown)] get;
             // The value is marshalled as a raw IUnknown pointer, so any COM object can be passed
             // without a typed interface.
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(19), TypeLibFunc(64)][param: In][param: MarshalAs(UnmanagedType.IUnknown)] set; }
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(19), TypeLibFunc(TypeLibFuncFlags.FHidden)][param: In][param: MarshalAs(UnmanagedType.IUnknown)] set; }
         /// <summary>
         /// This is the by-value property put accessor, which is distinct from the by-reference
         /// setter above. SpecialName keeps it out of normal member lookup, but its slot is still
         /// needed to hold the vtable layout.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)] [SpecialName][DispId(19), TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall)] [SpecialName][DispId(19), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void let_aClientProxy([MarshalAs(UnmanagedType.IUnknown), In] object ppIUnknown);
         /// <summary>
         /// The return value is a VARIANT that arrives as object. Callers must check the runtime
@@ -77,7 +77,7 @@ namespace LorleTia
         /// The archive server name and port replace the pool type used by GetPoolNames. This entry
         /// is also hidden in the type library.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(22)][return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(22)][return: MarshalAs(UnmanagedType.Interface)]
         WMPoolNames GetPoolNames2([MarshalAs(UnmanagedType.BStr), In] string aArchiveServerName, [In] int lArchivePort);
         [MethodImpl(MethodImplOptions.InternalCall)] [DispId(23)] [return: MarshalAs(UnmanagedType.Interface)] WMObjects GetSubWMObjects2([In] LorleTia.WMEntity aWMEntity, [MarshalAs(UnmanagedType.BStr), In] string aPath, [MarshalAs(UnmanagedType.BStr), In] string aMask, [In] int lFlags);
         [MethodImpl(MethodImplOptions.InternalCall)] [DispId(24)] [return: MarshalAs(UnmanagedType.Interface)] WMObject GetNewWMObjectFS([In] LorleTia.WMEntity aWMEntity, [MarshalAs(UnmanagedType.BStr), In] string aPath, [In] int lEditMode);
@@ -87,14 +87,14 @@ namespace LorleTia
         /// Both out parameters are written by the server. pvOut is a VARIANT, so its contents
         /// depend on avInput.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)] [DispId(27)] [TypeLibFunc(64)] void GetLicenceInfo([MarshalAs(UnmanagedType.Struct), In] object avInput, out bool pfLicensed, [MarshalAs(UnmanagedType.Struct)] out object pvOut);
+        [MethodImpl(MethodImplOptions.InternalCall)] [DispId(27)] [TypeLibFunc(TypeLibFuncFlags.FHidden)] void GetLicenceInfo([MarshalAs(UnmanagedType.Struct), In] object avInput, out bool pfLicensed, [MarshalAs(UnmanagedType.Struct)] out object pvOut);
         [MethodImpl(MethodImplOptions.InternalCall)] [DispId(28)] [return: MarshalAs(UnmanagedType.Interface)] WMEntityDescription GetWMEntityDescription([In] LorleTia.WMEntity aWMEntity);
         /// <summary>
         /// This has the same shape as GetNewWMObjectFS, plus a uint flag word and process identity.
         /// The flags are passed as unsigned, so values with the high bit set do not need a cast to
         /// a negative int.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(29), TypeLibFunc(64)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(29), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)] WMObject GetNewWMObjectFS2([In] LorleTia.WMEntity aWMEntity, [MarshalAs(UnmanagedType.BStr), In] string aPath, [In] int lEditMode, [In] uint aFlagsAndAttributes, [In] int aProcessID, [MarshalAs(UnmanagedType.BStr), In] string aProcessName);
         [MethodImpl(MethodImplOptions.InternalCall)] [DispId(30)] void SwitchEvents([In] int lEventType, [In] bool bEnable);
         [MethodImpl(MethodImplOptions.InternalCall)] [DispId(31)] [return: MarshalAs(UnmanagedType.Interface)] WMObjects GetUsersOrGroups([In] LorleTia.WMEntity aWMEntity, [In] bool bFullName, [MarshalAs(UnmanagedType.BStr), In] string aMask, [In] int lFlags);
@@ -152,24 +152,24 @@ namespace LorleTia
         /// The members ending in Prx return the concrete IWMObject6 or WMObjects interface and take
         /// an extra connect string as their last BStr argument.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(50)][return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(50)][return: MarshalAs(UnmanagedType.Interface)]
         IWMObject6 GetWMObjectByPathPrx([In] LorleTia.WMEntity aWMEntity, [MarshalAs(UnmanagedType.BStr), In] string aPath, [MarshalAs(UnmanagedType.BStr), In] string aConnectString);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(51)][return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(51)][return: MarshalAs(UnmanagedType.Interface)]
         WMObjects GetWMObjectTypesPrx([In] LorleTia.WMEntity aWMEntity, [In] int lAccessRights, [MarshalAs(UnmanagedType.BStr), In] string aConnectString);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(52)][return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(52)][return: MarshalAs(UnmanagedType.Interface)]
         WMObjects GetSubWMObjectsPrx([In] LorleTia.WMEntity aWMEntity, [MarshalAs(UnmanagedType.BStr), In] string aPath, [MarshalAs(UnmanagedType.BStr), In] string aMask, [In] int lFlags, [MarshalAs(UnmanagedType.BStr), In] string aConnectString);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(53)][return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(53)][return: MarshalAs(UnmanagedType.Interface)]
         IWMObject6 GetWMObjectByNamePrx([In] LorleTia.WMEntity aWMEntity, [MarshalAs(UnmanagedType.BStr), In] string aName, [In] LorleTia.WMEntity aRefWMEntity, [MarshalAs(UnmanagedType.BStr), In] string aConnectString);
         /// <summary>
         /// bUndoImpersonate exists only on this Prx variant. It is marshalled as a COM boolean.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(54)][return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(54)][return: MarshalAs(UnmanagedType.Interface)]
         IWMObject6 GetWMObjectByIdPrx([In] LorleTia.WMEntity aWMEntity, [In] int aWMObjectId, [In] int aWMObjectDBID, [MarshalAs(UnmanagedType.BStr), In] string aConnectString, [In] bool bUndoImpersonate);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(55)][return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(55)][return: MarshalAs(UnmanagedType.Interface)]
         IWMObject6 GetNewWMObjectFSPrx([In] LorleTia.WMEntity aWMEntity, [MarshalAs(UnmanagedType.BStr), In] string aPath, [In] int lEditMode, [In] uint aFlagsAndAttributes, [In] int aProcessID, [MarshalAs(UnmanagedType.BStr), In] string aProcessName, [MarshalAs(UnmanagedType.BStr), In] string aConnectString);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(64), DispId(56)][return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(56)][return: MarshalAs(UnmanagedType.Interface)]
         WMObjects GetAllObjectsPrx([In] LorleTia.WMEntity aWMEntity, [In] int lAccessRights, [In] LorleTia.WMEntity aRefWMEntity, [MarshalAs(UnmanagedType.BStr), In] string aConnectString);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(57), TypeLibFunc(64)] bool WMObjectExistsPrx([In] LorleTia.WMEntity aWMEntity, [MarshalAs(UnmanagedType.BStr), In] string aWMObjectPath, [In] int aWMObjectId, [In] int aWMObjectDBID, [In] LorleTia.WMEntity aRefWMEntity, [MarshalAs(UnmanagedType.BStr), In] string aConnectString);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(57), TypeLibFunc(TypeLibFuncFlags.FHidden)] bool WMObjectExistsPrx([In] LorleTia.WMEntity aWMEntity, [MarshalAs(UnmanagedType.BStr), In] string aWMObjectPath, [In] int aWMObjectId, [In] int aWMObjectDBID, [In] LorleTia.WMEntity aRefWMEntity, [MarshalAs(UnmanagedType.BStr), In] string aConnectString);
         /// <summary>
         /// avVariableNames is a VARIANT, and the result is an untyped VARIANT rather than a
         /// WMObjects collection.

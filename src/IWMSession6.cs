@@ -10,7 +10,7 @@ namespace LorleTia
     /// land on the wrong native method. TypeLibType 4160 combines the Dispatchable and Dual flags,
     /// so the interface is reachable both early-bound and through IDispatch.
     /// </summary>
-    [ComImport, Guid("CDA9E4A1-1767-4E64-9F30-36391AA3F87A"), TypeLibType((short)4160)]
+    [ComImport, Guid("CDA9E4A1-1767-4E64-9F30-36391AA3F87A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMSession6 : IWMSession5
     {
         /// <summary>
@@ -52,10 +52,10 @@ namespace LorleTia
         [DispId(13)]
         WMObject aUser { [DispId(13), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
-        /// TypeLibFunc(0x40) marks the member as hidden in the type library, which hides it from
+        /// TypeLibFunc(FHidden) marks the member as hidden in the type library, which hides it from
         /// browsers but leaves it callable and still part of the vtable layout.
         /// </summary>
-        [DispId(14), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(14), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         WMPoolNames GetPoolNames([In] int lPoolType);
         [DispId(15), MethodImpl(MethodImplOptions.InternalCall)]
@@ -73,12 +73,12 @@ namespace LorleTia
         /// property-put and let_ to the COM property-put form, so both occupy their own vtable
         /// slots and neither may be dropped without shifting the members that follow.
         /// </summary>
-        object aClientProxy { [DispId(0x13), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IUnknown)] get; [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)] [param: In, MarshalAs(UnmanagedType.IUnknown)] set; }
+        object aClientProxy { [DispId(0x13), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IUnknown)] get; [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In, MarshalAs(UnmanagedType.IUnknown)] set; }
         /// <summary>
         /// SpecialName keeps this from surfacing as an ordinary method; it exists so the vtable
         /// layout contains the explicit put slot.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(0x40), DispId(0x13)]
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x13)]
         void let_aClientProxy([In, MarshalAs(UnmanagedType.IUnknown)] object ppIUnknown);
         /// <summary>
         /// VARIANT results marshalled as UnmanagedType.Struct arrive as object; the runtime type
@@ -93,7 +93,7 @@ namespace LorleTia
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x15)]
         bool WMObjectExists([In] WMEntity aWMEntity, [In, MarshalAs(UnmanagedType.BStr)] string aWMObjectPath, [In] int aWMObjectId, [In] int aWMObjectDBID);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x16), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x16), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         WMPoolNames GetPoolNames2([In, MarshalAs(UnmanagedType.BStr)] string aArchiveServerName, [In] int lArchivePort);
         [DispId(0x17), MethodImpl(MethodImplOptions.InternalCall)]
@@ -112,12 +112,12 @@ namespace LorleTia
         /// Both outputs are by-reference parameters filled in by the native side. pvOut comes back
         /// as a VARIANT, which reaches .NET as a boxed object that callers must cast.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void GetLicenceInfo([MarshalAs(UnmanagedType.Struct), In] object avInput, out bool pfLicensed, [MarshalAs(UnmanagedType.Struct)] out object pvOut);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1c)]
         [return: MarshalAs(UnmanagedType.Interface)]
         WMEntityDescription GetWMEntityDescription([In] WMEntity aWMEntity);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x1d)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x1d)]
         [return: MarshalAs(UnmanagedType.Interface)]
         WMObject GetNewWMObjectFS2([In] WMEntity aWMEntity, [In, MarshalAs(UnmanagedType.BStr)] string aPath, [In] int lEditMode, [In] uint aFlagsAndAttributes, [In] int aProcessID, [In, MarshalAs(UnmanagedType.BStr)] string aProcessName);
         /// <summary>
@@ -183,32 +183,32 @@ namespace LorleTia
         /// The Prx members take an extra connect string and return or list objects through it; the
         /// non-Prx counterparts use the session's own connection.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(50), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(50), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IWMObject6 GetWMObjectByPathPrx([In] WMEntity aWMEntity, [In, MarshalAs(UnmanagedType.BStr)] string aPath, [In, MarshalAs(UnmanagedType.BStr)] string aConnectString);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x33)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x33)]
         [return: MarshalAs(UnmanagedType.Interface)]
         WMObjects GetWMObjectTypesPrx([In] WMEntity aWMEntity, [In] int lAccessRights, [In, MarshalAs(UnmanagedType.BStr)] string aConnectString);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x34), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x34), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         WMObjects GetSubWMObjectsPrx([In] WMEntity aWMEntity, [In, MarshalAs(UnmanagedType.BStr)] string aPath, [In, MarshalAs(UnmanagedType.BStr)] string aMask, [In] int lFlags, [In, MarshalAs(UnmanagedType.BStr)] string aConnectString);
-        [DispId(0x35), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x35), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IWMObject6 GetWMObjectByNamePrx([In] WMEntity aWMEntity, [In, MarshalAs(UnmanagedType.BStr)] string aName, [In] WMEntity aRefWMEntity, [In, MarshalAs(UnmanagedType.BStr)] string aConnectString);
         /// <summary>
         /// bUndoImpersonate is passed straight through to the native call; the interop layer adds
         /// no behaviour of its own.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x36)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x36)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IWMObject6 GetWMObjectByIdPrx([In] WMEntity aWMEntity, [In] int aWMObjectId, [In] int aWMObjectDBID, [In, MarshalAs(UnmanagedType.BStr)] string aConnectString, [In] bool bUndoImpersonate);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x37)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x37)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IWMObject6 GetNewWMObjectFSPrx([In] WMEntity aWMEntity, [In, MarshalAs(UnmanagedType.BStr)] string aPath, [In] int lEditMode, [In] uint aFlagsAndAttributes, [In] int aProcessID, [In, MarshalAs(UnmanagedType.BStr)] string aProcessName, [In, MarshalAs(UnmanagedType.BStr)] string aConnectString);
-        [DispId(0x38), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x38), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         WMObjects GetAllObjectsPrx([In] WMEntity aWMEntity, [In] int lAccessRights, [In] WMEntity aRefWMEntity, [In, MarshalAs(UnmanagedType.BStr)] string aConnectString);
-        [DispId(0x39), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x39), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool WMObjectExistsPrx([In] WMEntity aWMEntity, [In, MarshalAs(UnmanagedType.BStr)] string aWMObjectPath, [In] int aWMObjectId, [In] int aWMObjectDBID, [In] WMEntity aRefWMEntity, [In, MarshalAs(UnmanagedType.BStr)] string aConnectString);
         [DispId(0x3a), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -225,7 +225,7 @@ namespace LorleTia
         /// Unlike the int-id proxy variant, which returns IWMObject6, this one returns IWMObject7,
         /// so callers get the newer object interface only through the 64-bit path.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(60), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(60), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IWMObject7 GetWMObjectByIdPrxEx64([In] WMEntity aWMEntity, [In] long aWMObjectId, [In] int aWMObjectDBID, [In, MarshalAs(UnmanagedType.BStr)] string aConnectString, [In] bool bUndoImpersonate);
         [DispId(0x3d), MethodImpl(MethodImplOptions.InternalCall)]
@@ -242,9 +242,9 @@ namespace LorleTia
         bool CheckAccessRightsEx64([In] WMEntity aWMEntity, [In, MarshalAs(UnmanagedType.BStr)] string aWMObjectNameOrPath, [In] long aWMObjectId, [In] int aWMObjectDBID, [In] int lWMAccessRight, [In, MarshalAs(UnmanagedType.Struct)] object avUserInfo);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x42)]
         int GetAccessRightsEx64([In] WMEntity aWMEntity, [In, MarshalAs(UnmanagedType.BStr)] string aWMObjectNameOrPath, [In] long aWMObjectId, [In] int aWMObjectDBID, [In] int lFlags, [In, MarshalAs(UnmanagedType.Struct)] object avUserInfo);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x43), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x43), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool WMObjectExistsPrxEx64([In] WMEntity aWMEntity, [In, MarshalAs(UnmanagedType.BStr)] string aWMObjectPath, [In] long aWMObjectId, [In] int aWMObjectDBID, [In] WMEntity aRefWMEntity, [In, MarshalAs(UnmanagedType.BStr)] string aConnectString);
-        [DispId(0x44), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x44), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SwitchEventsEx64([In] long p_i64EventType, [In] bool bEnable);
         [DispId(0x45), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -26,7 +26,7 @@ namespace LorleTia
 		/// The custom marshaler turns the COM IEnumVARIANT into a .NET IEnumerator. Without it,
 		/// foreach over the list would fail to marshal.
 		/// </summary>
-		[TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[DispId(-4)]
 		IEnumerator GetEnumerator();

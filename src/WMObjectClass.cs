@@ -103,7 +103,7 @@ namespace LorleTia
 		/// callable like any public member.
 		/// </summary>
 		[DispId(23)]
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void SaveFS([System.Runtime.InteropServices.In] bool bBinaryDirty, [System.Runtime.InteropServices.In] int aProcessID, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aProcessName);
 		
 		[DispId(27)]
@@ -128,7 +128,7 @@ namespace LorleTia
 		/// can carry a value such as 3,000,000,000, above int.MaxValue of 2,147,483,647.
 		/// </summary>
 		[DispId(38)]
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void IsLocked([System.Runtime.InteropServices.In] bool fSelf, out bool pfLocked, out int plUserID);
 		
 		[DispId(40)]
@@ -257,7 +257,7 @@ namespace LorleTia
 		extern bool IWMObject2.@lock();
 		extern void IWMObject2.unlock();
 		extern void IWMObject2.SaveAs([System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aPath);
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObject2.SaveFS([System.Runtime.InteropServices.In] bool bBinaryDirty, [System.Runtime.InteropServices.In] int aProcessID, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aProcessName);
 		extern string IWMObject2.aBinaryObjectPath
 		{
@@ -299,7 +299,7 @@ namespace LorleTia
 		{
 			get;
 		}
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObject2.IsLocked([System.Runtime.InteropServices.In] bool fSelf, out bool pfLocked, out int plUserID);
 		extern WMObjects IWMObject2.aHistory
 		{
@@ -321,7 +321,7 @@ namespace LorleTia
 		/// an int first. dwProcessID is also a uint, so a Process.Id value, which is an int, has to
 		/// be cast; process IDs are not negative, so the cast keeps the number.
 		/// </summary>
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern WMStreamEx OpenStreamFS([System.Runtime.InteropServices.In] uint dwProcessID, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aProcessName, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aStreamName, [System.Runtime.InteropServices.In] uint aDesiredAccess, [System.Runtime.InteropServices.In] uint aShareMode, [System.Runtime.InteropServices.In] uint aCreationDisposition, [System.Runtime.InteropServices.In] uint aFlagsAndAttributes);
 		
@@ -436,7 +436,7 @@ namespace LorleTia
 		extern bool IWMObject3.@lock();
 		extern void IWMObject3.unlock();
 		extern void IWMObject3.SaveAs([System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aPath);
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObject3.SaveFS([System.Runtime.InteropServices.In] bool bBinaryDirty, [System.Runtime.InteropServices.In] int aProcessID, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aProcessName);
 		extern string IWMObject3.aBinaryObjectPath
 		{
@@ -474,7 +474,7 @@ namespace LorleTia
 		{
 			get;
 		}
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObject3.IsLocked([System.Runtime.InteropServices.In] bool fSelf, out bool pfLocked, out int plUserID);
 		extern WMObjects IWMObject3.aHistory
 		{
@@ -490,7 +490,7 @@ namespace LorleTia
 		extern void IWMObject3.SetValues([System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.Struct)] object vVariableNames, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.Struct)] object vVariableValues);
 		extern bool IWMObject3.LockFor([System.Runtime.InteropServices.In] int aWMObjectEditMode);
 		extern bool IWMObject3.IsEditableFor([System.Runtime.InteropServices.In] int aWMObjectEditMode);
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern WMStreamEx IWMObject3.OpenStreamFS([System.Runtime.InteropServices.In] uint dwProcessID, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aProcessName, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aStreamName, [System.Runtime.InteropServices.In] uint aDesiredAccess, [System.Runtime.InteropServices.In] uint aShareMode, [System.Runtime.InteropServices.In] uint aCreationDisposition, [System.Runtime.InteropServices.In] uint aFlagsAndAttributes);
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -621,7 +621,7 @@ namespace LorleTia
 		extern bool IWMObject4.@lock();
 		extern void IWMObject4.unlock();
 		extern void IWMObject4.SaveAs([System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aPath);
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObject4.SaveFS([System.Runtime.InteropServices.In] bool bBinaryDirty, [System.Runtime.InteropServices.In] int aProcessID, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aProcessName);
 		extern string IWMObject4.aBinaryObjectPath
 		{
@@ -659,7 +659,7 @@ namespace LorleTia
 		{
 			get;
 		}
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObject4.IsLocked([System.Runtime.InteropServices.In] bool fSelf, out bool pfLocked, out int plUserID);
 		extern WMObjects IWMObject4.aHistory
 		{
@@ -675,7 +675,7 @@ namespace LorleTia
 		extern void IWMObject4.SetValues([System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.Struct)] object vVariableNames, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.Struct)] object vVariableValues);
 		extern bool IWMObject4.LockFor([System.Runtime.InteropServices.In] int aWMObjectEditMode);
 		extern bool IWMObject4.IsEditableFor([System.Runtime.InteropServices.In] int aWMObjectEditMode);
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern WMStreamEx IWMObject4.OpenStreamFS([System.Runtime.InteropServices.In] uint dwProcessID, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aProcessName, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aStreamName, [System.Runtime.InteropServices.In] uint aDesiredAccess, [System.Runtime.InteropServices.In] uint aShareMode, [System.Runtime.InteropServices.In] uint aCreationDisposition, [System.Runtime.InteropServices.In] uint aFlagsAndAttributes);
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -842,7 +842,7 @@ namespace LorleTia
 		extern bool IWMObject5.@lock();
 		extern void IWMObject5.unlock();
 		extern void IWMObject5.SaveAs([System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aPath);
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObject5.SaveFS([System.Runtime.InteropServices.In] bool bBinaryDirty, [System.Runtime.InteropServices.In] int aProcessID, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aProcessName);
 		extern string IWMObject5.aBinaryObjectPath
 		{
@@ -880,7 +880,7 @@ namespace LorleTia
 		{
 			get;
 		}
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObject5.IsLocked([System.Runtime.InteropServices.In] bool fSelf, out bool pfLocked, out int plUserID);
 		extern WMObjects IWMObject5.aHistory
 		{
@@ -896,7 +896,7 @@ namespace LorleTia
 		extern void IWMObject5.SetValues([System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.Struct)] object vVariableNames, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.Struct)] object vVariableValues);
 		extern bool IWMObject5.LockFor([System.Runtime.InteropServices.In] int aWMObjectEditMode);
 		extern bool IWMObject5.IsEditableFor([System.Runtime.InteropServices.In] int aWMObjectEditMode);
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern WMStreamEx IWMObject5.OpenStreamFS([System.Runtime.InteropServices.In] uint dwProcessID, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aProcessName, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aStreamName, [System.Runtime.InteropServices.In] uint aDesiredAccess, [System.Runtime.InteropServices.In] uint aShareMode, [System.Runtime.InteropServices.In] uint aCreationDisposition, [System.Runtime.InteropServices.In] uint aFlagsAndAttributes);
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -1014,7 +1014,7 @@ namespace LorleTia
 		extern bool IWMObject6.@lock();
 		extern void IWMObject6.unlock();
 		extern void IWMObject6.SaveAs([System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aPath);
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObject6.SaveFS([System.Runtime.InteropServices.In] bool bBinaryDirty, [System.Runtime.InteropServices.In] int aProcessID, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aProcessName);
 		extern string IWMObject6.aBinaryObjectPath
 		{
@@ -1052,7 +1052,7 @@ namespace LorleTia
 		{
 			get;
 		}
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObject6.IsLocked([System.Runtime.InteropServices.In] bool fSelf, out bool pfLocked, out int plUserID);
 		extern WMObjects IWMObject6.aHistory
 		{
@@ -1068,7 +1068,7 @@ namespace LorleTia
 		extern void IWMObject6.SetValues([System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.Struct)] object vVariableNames, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.Struct)] object vVariableValues);
 		extern bool IWMObject6.LockFor([System.Runtime.InteropServices.In] int aWMObjectEditMode);
 		extern bool IWMObject6.IsEditableFor([System.Runtime.InteropServices.In] int aWMObjectEditMode);
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern WMStreamEx IWMObject6.OpenStreamFS([System.Runtime.InteropServices.In] uint dwProcessID, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aProcessName, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aStreamName, [System.Runtime.InteropServices.In] uint aDesiredAccess, [System.Runtime.InteropServices.In] uint aShareMode, [System.Runtime.InteropServices.In] uint aCreationDisposition, [System.Runtime.InteropServices.In] uint aFlagsAndAttributes);
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -1177,14 +1177,14 @@ namespace LorleTia
 		/// parameter types return a bool, so a caller switching between them has to change how it
 		/// reads the result.
 		/// </summary>
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern int LockForPrx([System.Runtime.InteropServices.In] int aWMObjectEditMode, [
 			System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aLockInfo);
 		
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void unlockPrx([System.Runtime.InteropServices.In] int lFlags);
 		
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void DeletePrx([System.Runtime.InteropServices.In] int aProcessID, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aProcessName, [
 			System.Runtime.InteropServices.In] int lFlags, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aConnectString);
 		
@@ -1268,7 +1268,7 @@ namespace LorleTia
 		extern bool IWMObject7.@lock();
 		extern void IWMObject7.unlock();
 		extern void IWMObject7.SaveAs([System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aPath);
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObject7.SaveFS([System.Runtime.InteropServices.In] bool bBinaryDirty, [System.Runtime.InteropServices.In] int aProcessID, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aProcessName);
 		extern string IWMObject7.aBinaryObjectPath
 		{
@@ -1306,7 +1306,7 @@ namespace LorleTia
 		{
 			get;
 		}
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObject7.IsLocked([System.Runtime.InteropServices.In] bool fSelf, out bool pfLocked, out int plUserID);
 		extern WMObjects IWMObject7.aHistory
 		{
@@ -1322,7 +1322,7 @@ namespace LorleTia
 		extern void IWMObject7.SetValues([System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.Struct)] object vVariableNames, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.Struct)] object vVariableValues);
 		extern bool IWMObject7.LockFor([System.Runtime.InteropServices.In] int aWMObjectEditMode);
 		extern bool IWMObject7.IsEditableFor([System.Runtime.InteropServices.In] int aWMObjectEditMode);
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern WMStreamEx IWMObject7.OpenStreamFS([System.Runtime.InteropServices.In] uint dwProcessID, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aProcessName, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aStreamName, [System.Runtime.InteropServices.In] uint aDesiredAccess, [System.Runtime.InteropServices.In] uint aShareMode, [System.Runtime.InteropServices.In] uint aCreationDisposition, [System.Runtime.InteropServices.In] uint aFlagsAndAttributes);
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -1401,11 +1401,11 @@ namespace LorleTia
 		extern void IWMObject7.CopyTo([System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.Interface)] WMObject pTargetIWMObject, [System.Runtime.InteropServices.In] int lParts);
 		extern void IWMObject7.AddLink([System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.Interface)] WMObject pIWMObject, [System.Runtime.InteropServices.In] int lFlags);
 		extern void IWMObject7.DeleteLink([System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.Interface)] WMObject pIWMObject, [System.Runtime.InteropServices.In] int lFlags);
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern int IWMObject7.LockForPrx([System.Runtime.InteropServices.In] int aWMObjectEditMode, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aLockInfo);
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObject7.unlockPrx([System.Runtime.InteropServices.In] int lFlags);
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObject7.DeletePrx([System.Runtime.InteropServices.In] int aProcessID, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aProcessName, [System.Runtime.InteropServices.In] int lFlags, [System.Runtime.InteropServices.In, MarshalAs(UnmanagedType.BStr)] string aConnectString);
 		extern int IWMObject7.WMObjectStatusEx([System.Runtime.InteropServices.In] int lFlags);
 		
@@ -1419,7 +1419,7 @@ namespace LorleTia
 		/// This is hidden like SaveFS. p_pi64UserID widens the plUserID of IsLocked to 64 bits, and
 		/// the other two parameters keep the same types.
 		/// </summary>
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void IsLockedEx64([System.Runtime.InteropServices.In] bool fSelf, out bool pfLocked, out long p_pi64UserID);
 
 		/// <summary>

@@ -55,7 +55,7 @@ namespace LorleTia
 		/// IEnumVARIANT into an IEnumerator, which is what lets foreach work over the collection.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
@@ -75,7 +75,7 @@ namespace LorleTia
 		/// before casting.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(5)]
 		public virtual extern void FetchFS(
 			[In] WMObjectsFetchMode aWMObjectsFetchMode, 
@@ -117,7 +117,7 @@ namespace LorleTia
 		extern WMObject IWMObjects2.Fetch([In] WMObjectsFetchMode aWMObjectsFetchMode);
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		extern IEnumerator IWMObjects2.GetEnumerator();
 		
@@ -125,7 +125,7 @@ namespace LorleTia
 		extern void IWMObjects2.Refresh();
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObjects2.FetchFS(
 			[In] WMObjectsFetchMode aWMObjectsFetchMode, 
 			[MarshalAs(UnmanagedType.BStr)] out string paLongName, 
@@ -177,7 +177,7 @@ namespace LorleTia
 		extern WMObject IWMObjects3.Fetch([In] WMObjectsFetchMode aWMObjectsFetchMode);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		extern IEnumerator IWMObjects3.GetEnumerator();
 
@@ -185,7 +185,7 @@ namespace LorleTia
 		extern void IWMObjects3.Refresh();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObjects3.FetchFS(
 			[In] WMObjectsFetchMode aWMObjectsFetchMode, 
 			[MarshalAs(UnmanagedType.BStr)] out string paLongName, 
@@ -248,7 +248,7 @@ namespace LorleTia
 		extern WMObject IWMObjects4.Fetch([In] WMObjectsFetchMode aWMObjectsFetchMode);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		extern IEnumerator IWMObjects4.GetEnumerator();
 
@@ -256,7 +256,7 @@ namespace LorleTia
 		extern void IWMObjects4.Refresh();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObjects4.FetchFS(
 			[In] WMObjectsFetchMode aWMObjectsFetchMode, 
 			[MarshalAs(UnmanagedType.BStr)] out string paLongName, 
@@ -323,7 +323,7 @@ namespace LorleTia
 		extern WMObject IWMObjects5.Fetch([In] WMObjectsFetchMode aWMObjectsFetchMode);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		extern IEnumerator IWMObjects5.GetEnumerator();
 
@@ -331,7 +331,7 @@ namespace LorleTia
 		extern void IWMObjects5.Refresh();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern void IWMObjects5.FetchFS(
 			[In] WMObjectsFetchMode aWMObjectsFetchMode, 
 			[MarshalAs(UnmanagedType.BStr)] out string paLongName, 
@@ -384,12 +384,12 @@ namespace LorleTia
 		/// Index-based access that returns the IWMObject6 interface instead of WMObject.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IWMObject6 ItemPrx([In] int ulIndex);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IWMObject6 FetchPrx([In] WMObjectsFetchMode aWMObjectsFetchMode);
 
@@ -397,7 +397,7 @@ namespace LorleTia
 		/// Same contract as FetchFS, except that the size is returned as a 64-bit long.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void FetchFS2 (
 			[In] WMObjectsFetchMode aWMObjectsFetchMode, 
 			[MarshalAs(UnmanagedType.BStr)] out string paLongName, 

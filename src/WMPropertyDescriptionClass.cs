@@ -3,11 +3,11 @@ namespace LorleTia
     /// <summary>
     /// Runtime-callable wrapper for the COM coclass with the GUID below; the runtime creates the
     /// COM object, and every member is forwarded to it because each is extern with InternalCall.
-    /// ClassInterface value 0 means no class interface is generated, so callers reach members
+    /// ClassInterfaceType.None means no class interface is generated, so callers reach members
     /// through the interfaces listed on the class.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(2))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((System.Int16)(0))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("E36D3A73-1FCE-11D3-B2EF-00104B066E1A")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class WMPropertyDescriptionClass : WMPropertyDescription, IWMPropertyDescription, IWMPropertyDescription2, IWMPropertyDescription3, IWMPropertyDescription4
@@ -277,8 +277,8 @@ namespace LorleTia
     /// late-bound callers can index the collection directly.
     /// </summary>
     [System.Reflection.DefaultMemberAttribute("Item")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(2))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((System.Int16)(0))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("D17820A4-2229-11D3-B2F0-00104B066E1A")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class WMSearchAttributesClass : WMSearchAttributes, IWMSearchAttributes, System.Collections.IEnumerable
@@ -288,7 +288,7 @@ namespace LorleTia
         /// outside it is decided by the COM object.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32)(0))]
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern WMSearchCondition Item([System.Runtime.InteropServices.In()] System.Int32 ulIndex);
         /// <summary>
@@ -296,7 +296,7 @@ namespace LorleTia
         /// only and not written back.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32)(1))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern WMSearchCondition ItemByPattern([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] System.String aPattern);
         /// <summary>
@@ -305,8 +305,8 @@ namespace LorleTia
         /// TypeLibFunc value 1 hides the method from type-library browsers.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32)(-4))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)(1))]
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
             "omMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
             "")]
@@ -316,7 +316,7 @@ namespace LorleTia
         /// may no longer match the collection.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32)(4))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         public virtual extern void Refresh();
     }
     /// <summary>
@@ -324,14 +324,14 @@ namespace LorleTia
     /// ItemByPattern, so only positional lookup and enumeration are offered.
     /// </summary>
     [System.Reflection.DefaultMemberAttribute("Item")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(2))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((System.Int16)(0))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("71658284-CA5B-11D3-B3B8-00104B066E1A")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class WMSearch2AttributesClass : WMSearch2Attributes, IWMSearch2Attributes, System.Collections.IEnumerable
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32)(0))]
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern WMSearchCondition Item([System.Runtime.InteropServices.In()] System.Int32 ulIndex);
         /// <summary>
@@ -339,14 +339,14 @@ namespace LorleTia
         /// WMSearchAttributesClass.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32)(-4))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)(1))]
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
             "omMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
             "")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32)(4))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         public virtual extern void Refresh();
     }
 }
