@@ -10,30 +10,30 @@ namespace LorleTia
 	[ComImport, Guid("9CD7A7D1-2A2D-11D3-B2FC-00104B066E1A"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface _IWMAdminEvents
 	{
-		void OnEventFired(int a);
+		void OnEventFired(int lEventID);
 
-		void OnEventFired2(int a, string b, object c);
+		void OnEventFired2(int lEventID, string pEventName, object pEventInfo);
 
-		void OnEventFired2Ex64(long a, string b, object c);
+		void OnEventFired2Ex64(long lEventID, string pEventName, object pEventInfo);
 
-		void OnEventFiredEx(int a, string b, object c, ref object d);
+		void OnEventFiredEx(int lEventID, string pEventName, object pEventInfo, ref object ppReturnValue);
 
-		void OnEventFiredEx64(long a);
+		void OnEventFiredEx64(long lEventID);
 
-		void OnEventFiredExEx64(long a, string b, object c, ref object d);
+		void OnEventFiredExEx64(long lEventID, string pEventName, object pEventInfo, ref object ppReturnValue);
 	}
 
-	public delegate void _IWMAdminEvents_OnEventFiredEventHandler(int a);
+	public delegate void _IWMAdminEvents_OnEventFiredEventHandler(int lEventID);
 
-	public delegate void _IWMAdminEvents_OnEventFired2EventHandler(int a, string b, object c);
+	public delegate void _IWMAdminEvents_OnEventFired2EventHandler(int lEventID, string pEventName, object pEventInfo);
 
-	public delegate void _IWMAdminEvents_OnEventFired2Ex64EventHandler(long a, string b, object c);
+	public delegate void _IWMAdminEvents_OnEventFired2Ex64EventHandler(long lEventID, string pEventName, object pEventInfo);
 
-	public delegate void _IWMAdminEvents_OnEventFiredExEventHandler(int a, string b, object c, ref object d);
+	public delegate void _IWMAdminEvents_OnEventFiredExEventHandler(int lEventID, string pEventName, object pEventInfo, ref object ppReturnValue);
 
-	public delegate void _IWMAdminEvents_OnEventFiredEx64EventHandler(long a);
+	public delegate void _IWMAdminEvents_OnEventFiredEx64EventHandler(long lEventID);
 
-	public delegate void _IWMAdminEvents_OnEventFiredExEx64EventHandler(long a, string b, object c, ref object d);
+	public delegate void _IWMAdminEvents_OnEventFiredExEx64EventHandler(long lEventID, string pEventName, object pEventInfo, ref object ppReturnValue);
 
 	/// <summary>
 	/// The .NET events of the admin object. On Windows the runtime creates the provider named here for

@@ -37,38 +37,38 @@ namespace LorleTia
         /// One helper answers every method of the interface, so calls for events whose delegate is
         /// not set are dropped.
         /// </summary>
-        public void OnEventFired(int a)
+        public void OnEventFired(int lEventID)
         {
             if (this.m_OnEventFiredDelegate != null)
             {
-                this.m_OnEventFiredDelegate(a);
+                this.m_OnEventFiredDelegate(lEventID);
             }
         }
 
-        public void OnEventFired2(int a, string b, object c)
+        public void OnEventFired2(int lEventID, string pEventName, object pEventInfo)
         {
             if (this.m_OnEventFired2Delegate != null)
             {
-                this.m_OnEventFired2Delegate(a, b, c);
+                this.m_OnEventFired2Delegate(lEventID, pEventName, pEventInfo);
             }
         }
 
-        public void OnEventFired2Ex64(long a, string b, object c)
+        public void OnEventFired2Ex64(long lEventID, string pEventName, object pEventInfo)
         {
             if (this.m_OnEventFired2Ex64Delegate != null)
             {
-                this.m_OnEventFired2Ex64Delegate(a, b, c);
+                this.m_OnEventFired2Ex64Delegate(lEventID, pEventName, pEventInfo);
             }
         }
 
         /// <summary>
-        /// d is passed by ref so a handler's assignment reaches the event source.
+        /// ppReturnValue is passed by ref so a handler's assignment reaches the event source.
         /// </summary>
-        public void OnEventFiredEx(int a, string b, object c, ref object d)
+        public void OnEventFiredEx(int lEventID, string pEventName, object pEventInfo, ref object ppReturnValue)
         {
             if (this.m_OnEventFiredExDelegate != null)
             {
-                this.m_OnEventFiredExDelegate(a, b, c, ref d);
+                this.m_OnEventFiredExDelegate(lEventID, pEventName, pEventInfo, ref ppReturnValue);
             }
         }
 
@@ -76,19 +76,19 @@ namespace LorleTia
         /// Unlike the other 64-bit variants, this one carries only the code, with no name or
         /// payload.
         /// </summary>
-        public void OnEventFiredEx64(long a)
+        public void OnEventFiredEx64(long lEventID)
         {
             if (this.m_OnEventFiredEx64Delegate != null)
             {
-                this.m_OnEventFiredEx64Delegate(a);
+                this.m_OnEventFiredEx64Delegate(lEventID);
             }
         }
 
-        public void OnEventFiredExEx64(long a, string b, object c, ref object d)
+        public void OnEventFiredExEx64(long lEventID, string pEventName, object pEventInfo, ref object ppReturnValue)
         {
             if (this.m_OnEventFiredExEx64Delegate != null)
             {
-                this.m_OnEventFiredExEx64Delegate(a, b, c, ref d);
+                this.m_OnEventFiredExEx64Delegate(lEventID, pEventName, pEventInfo, ref ppReturnValue);
             }
         }
     }

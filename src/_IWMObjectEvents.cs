@@ -12,13 +12,13 @@ namespace LorleTia
 	{
 		void OnDeleteEnd();
 
-		void OnEventFired(int a, string b, object c);
+		void OnEventFired(int lEventID, string pEventName, object pEventInfo);
 
-		void OnEventFiredEx(int a, string b, object c, ref object d);
+		void OnEventFiredEx(int lEventID, string pEventName, object pEventInfo, ref object ppReturnValue);
 
-		void OnEventFiredEx64(long a, string b, object c);
+		void OnEventFiredEx64(long lEventID, string pEventName, object pEventInfo);
 
-		void OnEventFiredExEx64(long a, string b, object c, ref object d);
+		void OnEventFiredExEx64(long lEventID, string pEventName, object pEventInfo, ref object ppReturnValue);
 
 		void OnLockEnd();
 
@@ -33,13 +33,13 @@ namespace LorleTia
 
 	public delegate void _IWMObjectEvents_OnDeleteEndEventHandler();
 
-	public delegate void _IWMObjectEvents_OnEventFiredEventHandler(int a, string b, object c);
+	public delegate void _IWMObjectEvents_OnEventFiredEventHandler(int lEventID, string pEventName, object pEventInfo);
 
-	public delegate void _IWMObjectEvents_OnEventFiredExEventHandler(int a, string b, object c, ref object d);
+	public delegate void _IWMObjectEvents_OnEventFiredExEventHandler(int lEventID, string pEventName, object pEventInfo, ref object ppReturnValue);
 
-	public delegate void _IWMObjectEvents_OnEventFiredEx64EventHandler(long a, string b, object c);
+	public delegate void _IWMObjectEvents_OnEventFiredEx64EventHandler(long lEventID, string pEventName, object pEventInfo);
 
-	public delegate void _IWMObjectEvents_OnEventFiredExEx64EventHandler(long a, string b, object c, ref object d);
+	public delegate void _IWMObjectEvents_OnEventFiredExEx64EventHandler(long lEventID, string pEventName, object pEventInfo, ref object ppReturnValue);
 
 	public delegate void _IWMObjectEvents_OnLockEndEventHandler();
 

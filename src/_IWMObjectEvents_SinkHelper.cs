@@ -50,22 +50,22 @@ namespace LorleTia
             }
         }
 
-        public void OnEventFired(int a, string b, object c)
+        public void OnEventFired(int lEventID, string pEventName, object pEventInfo)
         {
             if (this.m_OnEventFiredDelegate != null)
             {
-                this.m_OnEventFiredDelegate(a, b, c);
+                this.m_OnEventFiredDelegate(lEventID, pEventName, pEventInfo);
             }
         }
 
         /// <summary>
-        /// d is passed by ref so a handler's assignment reaches the event source.
+        /// ppReturnValue is passed by ref so a handler's assignment reaches the event source.
         /// </summary>
-        public void OnEventFiredEx(int a, string b, object c, ref object d)
+        public void OnEventFiredEx(int lEventID, string pEventName, object pEventInfo, ref object ppReturnValue)
         {
             if (this.m_OnEventFiredExDelegate != null)
             {
-                this.m_OnEventFiredExDelegate(a, b, c, ref d);
+                this.m_OnEventFiredExDelegate(lEventID, pEventName, pEventInfo, ref ppReturnValue);
             }
         }
 
@@ -73,19 +73,19 @@ namespace LorleTia
         /// Here the 64-bit variant carries name and payload as well as the code, unlike the admin
         /// events' OnEventFiredEx64.
         /// </summary>
-        public void OnEventFiredEx64(long a, string b, object c)
+        public void OnEventFiredEx64(long lEventID, string pEventName, object pEventInfo)
         {
             if (this.m_OnEventFiredEx64Delegate != null)
             {
-                this.m_OnEventFiredEx64Delegate(a, b, c);
+                this.m_OnEventFiredEx64Delegate(lEventID, pEventName, pEventInfo);
             }
         }
 
-        public void OnEventFiredExEx64(long a, string b, object c, ref object d)
+        public void OnEventFiredExEx64(long lEventID, string pEventName, object pEventInfo, ref object ppReturnValue)
         {
             if (this.m_OnEventFiredExEx64Delegate != null)
             {
-                this.m_OnEventFiredExEx64Delegate(a, b, c, ref d);
+                this.m_OnEventFiredExEx64Delegate(lEventID, pEventName, pEventInfo, ref ppReturnValue);
             }
         }
 
