@@ -46,10 +46,8 @@ namespace LorleTia
                 // A new helper is created for every call, even for a handler already added. Each
                 // copy gets its own cookie and needs its own remove.
                 _IWMAdminEvents_SinkHelper helper = new _IWMAdminEvents_SinkHelper();
-                int idx = 0;
                 // Advise runs before the helper is stored, so if it throws, the list is unchanged.
-                this.m_ConnectionPoint.Advise(helper, out idx);
-                helper.m_dwCookie = idx;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 // The delegate is assigned only after Advise returns. An event fired in between
                 // reaches a helper with a null delegate and is dropped.
                 helper.m_OnEventFiredDelegate = handler;
@@ -69,9 +67,7 @@ namespace LorleTia
                     this.Init();
                 }
                 _IWMAdminEvents_SinkHelper helper = new _IWMAdminEvents_SinkHelper();
-                int idx = 0;
-                this.m_ConnectionPoint.Advise(helper, out idx);
-                helper.m_dwCookie = idx;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnEventFired2Delegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -86,9 +82,7 @@ namespace LorleTia
                     this.Init();
                 }
                 _IWMAdminEvents_SinkHelper helper = new _IWMAdminEvents_SinkHelper();
-                int idx = 0;
-                this.m_ConnectionPoint.Advise(helper, out idx);
-                helper.m_dwCookie = idx;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnEventFired2Ex64Delegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -103,9 +97,7 @@ namespace LorleTia
                     this.Init();
                 }
                 _IWMAdminEvents_SinkHelper helper = new _IWMAdminEvents_SinkHelper();
-                int idx = 0;
-                this.m_ConnectionPoint.Advise(helper, out idx);
-                helper.m_dwCookie = idx;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnEventFiredExDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -120,9 +112,7 @@ namespace LorleTia
                     this.Init();
                 }
                 _IWMAdminEvents_SinkHelper helper = new _IWMAdminEvents_SinkHelper();
-                int idx = 0;
-                this.m_ConnectionPoint.Advise(helper, out idx);
-                helper.m_dwCookie = idx;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnEventFiredEx64Delegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -137,9 +127,7 @@ namespace LorleTia
                     this.Init();
                 }
                 _IWMAdminEvents_SinkHelper helper = new _IWMAdminEvents_SinkHelper();
-                int idx = 0;
-                this.m_ConnectionPoint.Advise(helper, out idx);
-                helper.m_dwCookie = idx;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnEventFiredExEx64Delegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -392,14 +380,9 @@ namespace LorleTia
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint ppCP = null;
-            // Interface id of the outgoing event interface, in the byte layout the Guid byte-array
-            // constructor expects.
-            Guid riid = new Guid(new byte[] { 
-                0xd1, 0xa7, 0xd7, 0x9c, 0x2d, 0x2a, 0xd3, 0x11, 0xb2, 0xfc, 0, 0x10, 0x4b, 6, 110, 0x1a
-             });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) ppCP;
+            // Interface id of the outgoing event interface.
+            Guid riid = new Guid("9cd7a7d1-2a2d-11d3-b2fc-00104b066e1a");
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             // The list is created together with the connection point, so the two fields are always
             // both null or both set.
             this.m_aEventSinkHelpers = new ArrayList();

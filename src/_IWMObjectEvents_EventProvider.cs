@@ -52,12 +52,10 @@ namespace LorleTia
                 }
                 // Each handler gets a separate sink, so it can be unadvised alone by its cookie.
                 _IWMObjectEvents_SinkHelper helper = new _IWMObjectEvents_SinkHelper();
-                int pdwCookie = 0;
                 // If Advise throws, the helper is never added to the list and the lock is still
                 // released by the finally block.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
                 // The cookie has to be kept because Unadvise in the matching remove needs it.
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnDeleteEndDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -84,9 +82,7 @@ namespace LorleTia
                     this.Init();
                 }
                 _IWMObjectEvents_SinkHelper helper = new _IWMObjectEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnEventFiredDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -113,9 +109,7 @@ namespace LorleTia
                     this.Init();
                 }
                 _IWMObjectEvents_SinkHelper helper = new _IWMObjectEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnEventFiredExDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -142,9 +136,7 @@ namespace LorleTia
                     this.Init();
                 }
                 _IWMObjectEvents_SinkHelper helper = new _IWMObjectEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnEventFiredEx64Delegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -171,9 +163,7 @@ namespace LorleTia
                     this.Init();
                 }
                 _IWMObjectEvents_SinkHelper helper = new _IWMObjectEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnEventFiredExEx64Delegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -200,9 +190,7 @@ namespace LorleTia
                     this.Init();
                 }
                 _IWMObjectEvents_SinkHelper helper = new _IWMObjectEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnLockEndDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -229,9 +217,7 @@ namespace LorleTia
                     this.Init();
                 }
                 _IWMObjectEvents_SinkHelper helper = new _IWMObjectEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnSaveEndDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -258,9 +244,7 @@ namespace LorleTia
                     this.Init();
                 }
                 _IWMObjectEvents_SinkHelper helper = new _IWMObjectEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnSetDirtyEndDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -287,9 +271,7 @@ namespace LorleTia
                     this.Init();
                 }
                 _IWMObjectEvents_SinkHelper helper = new _IWMObjectEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnTypeChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -316,9 +298,7 @@ namespace LorleTia
                     this.Init();
                 }
                 _IWMObjectEvents_SinkHelper helper = new _IWMObjectEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_OnUnlockEndDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -420,14 +400,10 @@ namespace LorleTia
         /// </summary>
         private void Init()
         {
-            IConnectionPoint ppCP = null;
-            // The interface ID of the outgoing event interface, built from its 16-byte form. It
-            // must match the interface the sink helper implements.
-            Guid tid = new Guid(new byte[] { 
-                0x6f, 0x3a, 0x6d, 0xe3, 0xce, 0x1f, 0xd3, 0x11, 0xb2, 0xef, 0, 0x10, 0x4b, 6, 110, 0x1a
-             });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tid, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+            // The interface ID of the outgoing event interface. It must match the interface the
+            // sink helper implements.
+            Guid riid = new Guid("e36d3a6f-1fce-11d3-b2ef-00104b066e1a");
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             // The list is created only after FindConnectionPoint returns. If the lookup throws,
             // both fields stay null and the next add tries again.
             this.m_aEventSinkHelpers = new ArrayList();

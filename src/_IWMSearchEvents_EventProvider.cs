@@ -25,31 +25,11 @@ namespace LorleTia
 
 		private void Init()
 		{
-			IConnectionPoint ppCP = null;
 			// Interface id of the outgoing event interface to connect to.
-			Guid riid = new Guid(new byte[16]
-			{
-				105,
-				58,
-				109,
-				227,
-				206,
-				31,
-				211,
-				17,
-				178,
-				239,
-				0,
-				16,
-				75,
-				6,
-				110,
-				26
-			});
+			Guid riid = new Guid("e36d3a69-1fce-11d3-b2ef-00104b066e1a");
 			// A failing HRESULT is thrown as an exception here. m_ConnectionPoint then stays null,
 			// so the next add tries again.
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-			m_ConnectionPoint = ppCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -63,11 +43,9 @@ namespace LorleTia
 					Init();
 				}
 				_IWMSearchEvents_SinkHelper sinkHelper = new _IWMSearchEvents_SinkHelper();
-				int pdwCookie = 0;
 				// If Advise throws, the helper is never added to the list.
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				// Unadvise accepts only this cookie, so it is kept with the helper.
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnSearchEndDelegate = handler;
 				// Every add makes its own helper and connection, even for a handler already added.
 				// Adding it twice therefore takes two removes.
@@ -123,9 +101,7 @@ namespace LorleTia
 					Init();
 				}
 				_IWMSearchEvents_SinkHelper sinkHelper = new _IWMSearchEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnEventFiredDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -174,9 +150,7 @@ namespace LorleTia
 					Init();
 				}
 				_IWMSearchEvents_SinkHelper sinkHelper = new _IWMSearchEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnEventFiredExDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -225,9 +199,7 @@ namespace LorleTia
 					Init();
 				}
 				_IWMSearchEvents_SinkHelper sinkHelper = new _IWMSearchEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnEventFiredEx64Delegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -276,9 +248,7 @@ namespace LorleTia
 					Init();
 				}
 				_IWMSearchEvents_SinkHelper sinkHelper = new _IWMSearchEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnEventFiredExEx64Delegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}

@@ -35,12 +35,10 @@ namespace LorleTia
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint ppCP = null;
 			// IID passed to FindConnectionPoint. It must name the interface the sink helper
 			// implements.
 			Guid riid = new Guid("e36d3a65-1fce-11d3-b2ef-00104b066e1a");
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-			m_ConnectionPoint = (IConnectionPoint)ppCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -65,21 +63,19 @@ namespace LorleTia
 					{
 						Init();
 					}
-					_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = new _IWMSessionEvents_SinkHelper();
-					int pdwCookie = 0;
+					_IWMSessionEvents_SinkHelper helper = new _IWMSessionEvents_SinkHelper();
 					// Advise runs before the delegate is attached, so a call arriving in between
 					// reaches a helper with no handler and is dropped. If Advise throws, nothing
 					// is added to the list, and finally still releases the lock.
-					m_ConnectionPoint.Advise(_IWMSessionEvents_SinkHelper, out pdwCookie);
 					// The cookie is stored on the helper because Unadvise needs exactly this value
 					// later.
-					_IWMSessionEvents_SinkHelper.m_dwCookie = pdwCookie;
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 					// Combine with the null field yields value itself, so the helper holds exactly
 					// this one handler. The Equals match in remove relies on that.
-					_IWMSessionEvents_SinkHelper.m_OnSettingsChangedDelegate = (_IWMSessionEvents_OnSettingsChangedEventHandler)Delegate.Combine(_IWMSessionEvents_SinkHelper.m_OnSettingsChangedDelegate, value);
+					helper.m_OnSettingsChangedDelegate = (_IWMSessionEvents_OnSettingsChangedEventHandler)Delegate.Combine(helper.m_OnSettingsChangedDelegate, value);
 					// Helpers are added only after Advise succeeds, so every helper in the list
 					// has a live cookie.
-					m_aEventSinkHelpers.Add(_IWMSessionEvents_SinkHelper);
+					m_aEventSinkHelpers.Add(helper);
 				}
 				finally
 				{
@@ -102,20 +98,20 @@ namespace LorleTia
 						// count is read before RemoveAt, so count <= 1 below means the list held
 						// only this helper and is now empty.
 						int count = m_aEventSinkHelpers.Count;
-						for (int num = 0; num < count; num++)
+						for (int idx = 0; idx < count; idx++)
 						{
-							_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[num];
+							_IWMSessionEvents_SinkHelper helper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[idx];
 							// Helpers for other events have this field null and are skipped. Only
 							// the first match is removed, so a handler added twice must be removed
 							// twice.
-							if (_IWMSessionEvents_SinkHelper.m_OnSettingsChangedDelegate != null && _IWMSessionEvents_SinkHelper.m_OnSettingsChangedDelegate.Equals(value))
+							if (helper.m_OnSettingsChangedDelegate != null && helper.m_OnSettingsChangedDelegate.Equals(value))
 							{
 								// Removing while indexing forward works only because the loop
 								// breaks right after.
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(idx);
 								// This stops the server from calling this helper, using the cookie
 								// Advise returned for it.
-								m_ConnectionPoint.Unadvise(_IWMSessionEvents_SinkHelper.m_dwCookie);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								// The list is shared by all twelve events, so the connection is
 								// released only when no handler of any kind remains.
 								if (count <= 1)
@@ -158,12 +154,10 @@ namespace LorleTia
 					{
 						Init();
 					}
-					_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = new _IWMSessionEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(_IWMSessionEvents_SinkHelper, out pdwCookie);
-					_IWMSessionEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_IWMSessionEvents_SinkHelper.m_OnIndexDelegate = (_IWMSessionEvents_OnIndexEventHandler)Delegate.Combine(_IWMSessionEvents_SinkHelper.m_OnIndexDelegate, value);
-					m_aEventSinkHelpers.Add(_IWMSessionEvents_SinkHelper);
+					_IWMSessionEvents_SinkHelper helper = new _IWMSessionEvents_SinkHelper();
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+					helper.m_OnIndexDelegate = (_IWMSessionEvents_OnIndexEventHandler)Delegate.Combine(helper.m_OnIndexDelegate, value);
+					m_aEventSinkHelpers.Add(helper);
 				}
 				finally
 				{
@@ -182,13 +176,13 @@ namespace LorleTia
 					if (m_aEventSinkHelpers != null)
 					{
 						int count = m_aEventSinkHelpers.Count;
-						for (int num = 0; num < count; num++)
+						for (int idx = 0; idx < count; idx++)
 						{
-							_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IWMSessionEvents_SinkHelper.m_OnIndexDelegate != null && _IWMSessionEvents_SinkHelper.m_OnIndexDelegate.Equals(value))
+							_IWMSessionEvents_SinkHelper helper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[idx];
+							if (helper.m_OnIndexDelegate != null && helper.m_OnIndexDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_IWMSessionEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(idx);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -222,12 +216,10 @@ namespace LorleTia
 					{
 						Init();
 					}
-					_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = new _IWMSessionEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(_IWMSessionEvents_SinkHelper, out pdwCookie);
-					_IWMSessionEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_IWMSessionEvents_SinkHelper.m_OnCloseDelegate = (_IWMSessionEvents_OnCloseEventHandler)Delegate.Combine(_IWMSessionEvents_SinkHelper.m_OnCloseDelegate, value);
-					m_aEventSinkHelpers.Add(_IWMSessionEvents_SinkHelper);
+					_IWMSessionEvents_SinkHelper helper = new _IWMSessionEvents_SinkHelper();
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+					helper.m_OnCloseDelegate = (_IWMSessionEvents_OnCloseEventHandler)Delegate.Combine(helper.m_OnCloseDelegate, value);
+					m_aEventSinkHelpers.Add(helper);
 				}
 				finally
 				{
@@ -246,13 +238,13 @@ namespace LorleTia
 					if (m_aEventSinkHelpers != null)
 					{
 						int count = m_aEventSinkHelpers.Count;
-						for (int num = 0; num < count; num++)
+						for (int idx = 0; idx < count; idx++)
 						{
-							_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IWMSessionEvents_SinkHelper.m_OnCloseDelegate != null && _IWMSessionEvents_SinkHelper.m_OnCloseDelegate.Equals(value))
+							_IWMSessionEvents_SinkHelper helper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[idx];
+							if (helper.m_OnCloseDelegate != null && helper.m_OnCloseDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_IWMSessionEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(idx);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -286,12 +278,10 @@ namespace LorleTia
 					{
 						Init();
 					}
-					_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = new _IWMSessionEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(_IWMSessionEvents_SinkHelper, out pdwCookie);
-					_IWMSessionEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_IWMSessionEvents_SinkHelper.m_OnFolderChangedDelegate = (_IWMSessionEvents_OnFolderChangedEventHandler)Delegate.Combine(_IWMSessionEvents_SinkHelper.m_OnFolderChangedDelegate, value);
-					m_aEventSinkHelpers.Add(_IWMSessionEvents_SinkHelper);
+					_IWMSessionEvents_SinkHelper helper = new _IWMSessionEvents_SinkHelper();
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+					helper.m_OnFolderChangedDelegate = (_IWMSessionEvents_OnFolderChangedEventHandler)Delegate.Combine(helper.m_OnFolderChangedDelegate, value);
+					m_aEventSinkHelpers.Add(helper);
 				}
 				finally
 				{
@@ -310,13 +300,13 @@ namespace LorleTia
 					if (m_aEventSinkHelpers != null)
 					{
 						int count = m_aEventSinkHelpers.Count;
-						for (int num = 0; num < count; num++)
+						for (int idx = 0; idx < count; idx++)
 						{
-							_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IWMSessionEvents_SinkHelper.m_OnFolderChangedDelegate != null && _IWMSessionEvents_SinkHelper.m_OnFolderChangedDelegate.Equals(value))
+							_IWMSessionEvents_SinkHelper helper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[idx];
+							if (helper.m_OnFolderChangedDelegate != null && helper.m_OnFolderChangedDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_IWMSessionEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(idx);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -350,12 +340,10 @@ namespace LorleTia
 					{
 						Init();
 					}
-					_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = new _IWMSessionEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(_IWMSessionEvents_SinkHelper, out pdwCookie);
-					_IWMSessionEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_IWMSessionEvents_SinkHelper.m_OnFSActiveDelegate = (_IWMSessionEvents_OnFSActiveEventHandler)Delegate.Combine(_IWMSessionEvents_SinkHelper.m_OnFSActiveDelegate, value);
-					m_aEventSinkHelpers.Add(_IWMSessionEvents_SinkHelper);
+					_IWMSessionEvents_SinkHelper helper = new _IWMSessionEvents_SinkHelper();
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+					helper.m_OnFSActiveDelegate = (_IWMSessionEvents_OnFSActiveEventHandler)Delegate.Combine(helper.m_OnFSActiveDelegate, value);
+					m_aEventSinkHelpers.Add(helper);
 				}
 				finally
 				{
@@ -374,13 +362,13 @@ namespace LorleTia
 					if (m_aEventSinkHelpers != null)
 					{
 						int count = m_aEventSinkHelpers.Count;
-						for (int num = 0; num < count; num++)
+						for (int idx = 0; idx < count; idx++)
 						{
-							_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IWMSessionEvents_SinkHelper.m_OnFSActiveDelegate != null && _IWMSessionEvents_SinkHelper.m_OnFSActiveDelegate.Equals(value))
+							_IWMSessionEvents_SinkHelper helper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[idx];
+							if (helper.m_OnFSActiveDelegate != null && helper.m_OnFSActiveDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_IWMSessionEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(idx);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -418,12 +406,10 @@ namespace LorleTia
 					{
 						Init();
 					}
-					_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = new _IWMSessionEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(_IWMSessionEvents_SinkHelper, out pdwCookie);
-					_IWMSessionEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_IWMSessionEvents_SinkHelper.m_OnPingDelegate = (_IWMSessionEvents_OnPingEventHandler)Delegate.Combine(_IWMSessionEvents_SinkHelper.m_OnPingDelegate, value);
-					m_aEventSinkHelpers.Add(_IWMSessionEvents_SinkHelper);
+					_IWMSessionEvents_SinkHelper helper = new _IWMSessionEvents_SinkHelper();
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+					helper.m_OnPingDelegate = (_IWMSessionEvents_OnPingEventHandler)Delegate.Combine(helper.m_OnPingDelegate, value);
+					m_aEventSinkHelpers.Add(helper);
 				}
 				finally
 				{
@@ -442,13 +428,13 @@ namespace LorleTia
 					if (m_aEventSinkHelpers != null)
 					{
 						int count = m_aEventSinkHelpers.Count;
-						for (int num = 0; num < count; num++)
+						for (int idx = 0; idx < count; idx++)
 						{
-							_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IWMSessionEvents_SinkHelper.m_OnPingDelegate != null && _IWMSessionEvents_SinkHelper.m_OnPingDelegate.Equals(value))
+							_IWMSessionEvents_SinkHelper helper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[idx];
+							if (helper.m_OnPingDelegate != null && helper.m_OnPingDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_IWMSessionEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(idx);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -482,12 +468,10 @@ namespace LorleTia
 					{
 						Init();
 					}
-					_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = new _IWMSessionEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(_IWMSessionEvents_SinkHelper, out pdwCookie);
-					_IWMSessionEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_IWMSessionEvents_SinkHelper.m_OnEventFiredDelegate = (_IWMSessionEvents_OnEventFiredEventHandler)Delegate.Combine(_IWMSessionEvents_SinkHelper.m_OnEventFiredDelegate, value);
-					m_aEventSinkHelpers.Add(_IWMSessionEvents_SinkHelper);
+					_IWMSessionEvents_SinkHelper helper = new _IWMSessionEvents_SinkHelper();
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+					helper.m_OnEventFiredDelegate = (_IWMSessionEvents_OnEventFiredEventHandler)Delegate.Combine(helper.m_OnEventFiredDelegate, value);
+					m_aEventSinkHelpers.Add(helper);
 				}
 				finally
 				{
@@ -506,13 +490,13 @@ namespace LorleTia
 					if (m_aEventSinkHelpers != null)
 					{
 						int count = m_aEventSinkHelpers.Count;
-						for (int num = 0; num < count; num++)
+						for (int idx = 0; idx < count; idx++)
 						{
-							_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IWMSessionEvents_SinkHelper.m_OnEventFiredDelegate != null && _IWMSessionEvents_SinkHelper.m_OnEventFiredDelegate.Equals(value))
+							_IWMSessionEvents_SinkHelper helper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[idx];
+							if (helper.m_OnEventFiredDelegate != null && helper.m_OnEventFiredDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_IWMSessionEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(idx);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -549,12 +533,10 @@ namespace LorleTia
 					{
 						Init();
 					}
-					_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = new _IWMSessionEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(_IWMSessionEvents_SinkHelper, out pdwCookie);
-					_IWMSessionEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_IWMSessionEvents_SinkHelper.m_OnEventFiredExDelegate = (_IWMSessionEvents_OnEventFiredExEventHandler)Delegate.Combine(_IWMSessionEvents_SinkHelper.m_OnEventFiredExDelegate, value);
-					m_aEventSinkHelpers.Add(_IWMSessionEvents_SinkHelper);
+					_IWMSessionEvents_SinkHelper helper = new _IWMSessionEvents_SinkHelper();
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+					helper.m_OnEventFiredExDelegate = (_IWMSessionEvents_OnEventFiredExEventHandler)Delegate.Combine(helper.m_OnEventFiredExDelegate, value);
+					m_aEventSinkHelpers.Add(helper);
 				}
 				finally
 				{
@@ -573,13 +555,13 @@ namespace LorleTia
 					if (m_aEventSinkHelpers != null)
 					{
 						int count = m_aEventSinkHelpers.Count;
-						for (int num = 0; num < count; num++)
+						for (int idx = 0; idx < count; idx++)
 						{
-							_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IWMSessionEvents_SinkHelper.m_OnEventFiredExDelegate != null && _IWMSessionEvents_SinkHelper.m_OnEventFiredExDelegate.Equals(value))
+							_IWMSessionEvents_SinkHelper helper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[idx];
+							if (helper.m_OnEventFiredExDelegate != null && helper.m_OnEventFiredExDelegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_IWMSessionEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(idx);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -616,12 +598,10 @@ namespace LorleTia
 					{
 						Init();
 					}
-					_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = new _IWMSessionEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(_IWMSessionEvents_SinkHelper, out pdwCookie);
-					_IWMSessionEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_IWMSessionEvents_SinkHelper.m_OnIndexEx64Delegate = (_IWMSessionEvents_OnIndexEx64EventHandler)Delegate.Combine(_IWMSessionEvents_SinkHelper.m_OnIndexEx64Delegate, value);
-					m_aEventSinkHelpers.Add(_IWMSessionEvents_SinkHelper);
+					_IWMSessionEvents_SinkHelper helper = new _IWMSessionEvents_SinkHelper();
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+					helper.m_OnIndexEx64Delegate = (_IWMSessionEvents_OnIndexEx64EventHandler)Delegate.Combine(helper.m_OnIndexEx64Delegate, value);
+					m_aEventSinkHelpers.Add(helper);
 				}
 				finally
 				{
@@ -640,13 +620,13 @@ namespace LorleTia
 					if (m_aEventSinkHelpers != null)
 					{
 						int count = m_aEventSinkHelpers.Count;
-						for (int num = 0; num < count; num++)
+						for (int idx = 0; idx < count; idx++)
 						{
-							_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IWMSessionEvents_SinkHelper.m_OnIndexEx64Delegate != null && _IWMSessionEvents_SinkHelper.m_OnIndexEx64Delegate.Equals(value))
+							_IWMSessionEvents_SinkHelper helper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[idx];
+							if (helper.m_OnIndexEx64Delegate != null && helper.m_OnIndexEx64Delegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_IWMSessionEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(idx);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -680,12 +660,10 @@ namespace LorleTia
 					{
 						Init();
 					}
-					_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = new _IWMSessionEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(_IWMSessionEvents_SinkHelper, out pdwCookie);
-					_IWMSessionEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_IWMSessionEvents_SinkHelper.m_OnFolderChangedEx64Delegate = (_IWMSessionEvents_OnFolderChangedEx64EventHandler)Delegate.Combine(_IWMSessionEvents_SinkHelper.m_OnFolderChangedEx64Delegate, value);
-					m_aEventSinkHelpers.Add(_IWMSessionEvents_SinkHelper);
+					_IWMSessionEvents_SinkHelper helper = new _IWMSessionEvents_SinkHelper();
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+					helper.m_OnFolderChangedEx64Delegate = (_IWMSessionEvents_OnFolderChangedEx64EventHandler)Delegate.Combine(helper.m_OnFolderChangedEx64Delegate, value);
+					m_aEventSinkHelpers.Add(helper);
 				}
 				finally
 				{
@@ -704,13 +682,13 @@ namespace LorleTia
 					if (m_aEventSinkHelpers != null)
 					{
 						int count = m_aEventSinkHelpers.Count;
-						for (int num = 0; num < count; num++)
+						for (int idx = 0; idx < count; idx++)
 						{
-							_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IWMSessionEvents_SinkHelper.m_OnFolderChangedEx64Delegate != null && _IWMSessionEvents_SinkHelper.m_OnFolderChangedEx64Delegate.Equals(value))
+							_IWMSessionEvents_SinkHelper helper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[idx];
+							if (helper.m_OnFolderChangedEx64Delegate != null && helper.m_OnFolderChangedEx64Delegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_IWMSessionEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(idx);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -744,12 +722,10 @@ namespace LorleTia
 					{
 						Init();
 					}
-					_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = new _IWMSessionEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(_IWMSessionEvents_SinkHelper, out pdwCookie);
-					_IWMSessionEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_IWMSessionEvents_SinkHelper.m_OnEventFiredEx64Delegate = (_IWMSessionEvents_OnEventFiredEx64EventHandler)Delegate.Combine(_IWMSessionEvents_SinkHelper.m_OnEventFiredEx64Delegate, value);
-					m_aEventSinkHelpers.Add(_IWMSessionEvents_SinkHelper);
+					_IWMSessionEvents_SinkHelper helper = new _IWMSessionEvents_SinkHelper();
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+					helper.m_OnEventFiredEx64Delegate = (_IWMSessionEvents_OnEventFiredEx64EventHandler)Delegate.Combine(helper.m_OnEventFiredEx64Delegate, value);
+					m_aEventSinkHelpers.Add(helper);
 				}
 				finally
 				{
@@ -768,13 +744,13 @@ namespace LorleTia
 					if (m_aEventSinkHelpers != null)
 					{
 						int count = m_aEventSinkHelpers.Count;
-						for (int num = 0; num < count; num++)
+						for (int idx = 0; idx < count; idx++)
 						{
-							_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IWMSessionEvents_SinkHelper.m_OnEventFiredEx64Delegate != null && _IWMSessionEvents_SinkHelper.m_OnEventFiredEx64Delegate.Equals(value))
+							_IWMSessionEvents_SinkHelper helper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[idx];
+							if (helper.m_OnEventFiredEx64Delegate != null && helper.m_OnEventFiredEx64Delegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_IWMSessionEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(idx);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -811,12 +787,10 @@ namespace LorleTia
 					{
 						Init();
 					}
-					_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = new _IWMSessionEvents_SinkHelper();
-					int pdwCookie = 0;
-					m_ConnectionPoint.Advise(_IWMSessionEvents_SinkHelper, out pdwCookie);
-					_IWMSessionEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_IWMSessionEvents_SinkHelper.m_OnEventFiredExEx64Delegate = (_IWMSessionEvents_OnEventFiredExEx64EventHandler)Delegate.Combine(_IWMSessionEvents_SinkHelper.m_OnEventFiredExEx64Delegate, value);
-					m_aEventSinkHelpers.Add(_IWMSessionEvents_SinkHelper);
+					_IWMSessionEvents_SinkHelper helper = new _IWMSessionEvents_SinkHelper();
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+					helper.m_OnEventFiredExEx64Delegate = (_IWMSessionEvents_OnEventFiredExEx64EventHandler)Delegate.Combine(helper.m_OnEventFiredExEx64Delegate, value);
+					m_aEventSinkHelpers.Add(helper);
 				}
 				finally
 				{
@@ -835,13 +809,13 @@ namespace LorleTia
 					if (m_aEventSinkHelpers != null)
 					{
 						int count = m_aEventSinkHelpers.Count;
-						for (int num = 0; num < count; num++)
+						for (int idx = 0; idx < count; idx++)
 						{
-							_IWMSessionEvents_SinkHelper _IWMSessionEvents_SinkHelper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[num];
-							if (_IWMSessionEvents_SinkHelper.m_OnEventFiredExEx64Delegate != null && _IWMSessionEvents_SinkHelper.m_OnEventFiredExEx64Delegate.Equals(value))
+							_IWMSessionEvents_SinkHelper helper = (_IWMSessionEvents_SinkHelper)m_aEventSinkHelpers[idx];
+							if (helper.m_OnEventFiredExEx64Delegate != null && helper.m_OnEventFiredExEx64Delegate.Equals(value))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
-								m_ConnectionPoint.Unadvise(_IWMSessionEvents_SinkHelper.m_dwCookie);
+								m_aEventSinkHelpers.RemoveAt(idx);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(m_ConnectionPoint);
