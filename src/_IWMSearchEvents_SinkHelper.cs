@@ -37,10 +37,6 @@ namespace LorleTia
             {
                 this.m_OnEventFiredDelegate(lEventID, pEventName, pEventInfo);
             }
-            else
-            {
-                return;
-            }
         }
 
         /// <summary>
@@ -53,10 +49,6 @@ namespace LorleTia
             {
                 this.m_OnEventFiredExDelegate(lEventID, pEventName, pEventInfo, ref ppReturnValue);
             }
-            else
-            {
-                return;
-            }
         }
 
         public void OnEventFiredEx64(long lEventID, string pEventName, [MarshalAs(UnmanagedType.IDispatch), In] object pEventInfo)
@@ -64,10 +56,6 @@ namespace LorleTia
             if (this.m_OnEventFiredEx64Delegate != null)
             {
                 this.m_OnEventFiredEx64Delegate(lEventID, pEventName, pEventInfo);
-            }
-            else
-            {
-                return;
             }
         }
 
@@ -81,10 +69,6 @@ namespace LorleTia
             {
                 this.m_OnEventFiredExEx64Delegate(lEventID, pEventName, pEventInfo, ref ppReturnValue);
             }
-            else
-            {
-                return;
-            }
         }
 
         public void OnSearchEnd()
@@ -92,10 +76,6 @@ namespace LorleTia
             if (this.m_OnSearchEndDelegate != null)
             {
                 this.m_OnSearchEndDelegate();
-            }
-            else
-            {
-                return;
             }
         }
     }
